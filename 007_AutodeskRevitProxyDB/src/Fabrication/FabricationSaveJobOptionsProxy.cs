@@ -1,0 +1,134 @@
+using Autodesk.Revit.Proxy.Exceptions;
+
+namespace Autodesk.Revit.Proxy.DB.Fabrication
+{
+	
+	
+	/// <summary>
+	/// Owns native save-job options. They are made through mkl or adopted from a non-null pointer,
+	/// and freed once.
+	/// </summary>
+	internal class FabricationSaveJobOptionsProxy : global::System.IDisposable
+	{
+		
+		internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
+		{
+			
+			// A null field means already released, which makes repeated Dispose or finalize calls
+			// harmless.
+			if (m_pOwnedObject != null)
+			{
+				
+				if (disposing)
+				{
+					
+					// The 8-byte block is deleted directly, with no call on the object first.
+					Module1.delete((void*) m_pOwnedObject, 8UL);
+				}
+				
+				
+				else
+				{
+					
+					if (Module1.tkc() != null)
+					{
+						
+						// On the finalizer path, a non-null tkc() sends the pointer to obf instead
+						// of deleting it here.
+						Module1.obf(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+					}
+					
+					
+					else
+					{
+						
+						if (Module1.tkb())
+						{
+							
+							// With tkc() null, the delete happens only when tkb() is true.
+							Module1.delete((void*) m_pOwnedObject, 8UL);
+						}
+					}
+				}
+				
+				
+				// Cleared on every path so the object is never freed twice.
+				m_pOwnedObject = null;
+			}
+		}
+		
+		internal unsafe FabricationSaveJobOptionsProxy()
+		{
+			m_pOwnedObject = Module1.mkl();
+		}
+		
+		internal unsafe FabricationSaveJobOptionsProxy([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool addHolesForTaps)
+		{
+			// Same as the parameterless form, but mkl receives addHolesForTaps.
+			m_pOwnedObject = Module1.mkl(addHolesForTaps);
+		}
+		
+		internal unsafe FabricationSaveJobOptionsProxy(global::FabricationSaveJobOptions* @object)
+		{
+			m_pOwnedObject = @object;
+			// Adopts the caller's pointer. Null throws, and the field left null keeps the
+			// finalizer a no-op.
+			if (@object == null)
+			{
+				
+				throw new ArgumentNullExceptionProxy(new FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\BuildingSystems\\BuildingSystemsDBAPI\\gensrc\\APIFabricationPartProxy.cpp", 73U, "Autodesk::Revit::Proxy::DB::Fabrication::FabricationSaveJobOptionsProxy::FabricationSaveJobOptionsProxy"), "object");
+			}
+		}
+		
+		~FabricationSaveJobOptionsProxy()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+		
+		protected unsafe global::FabricationSaveJobOptions* getNativeObject()
+		{
+			
+			return m_pOwnedObject;
+		}
+		
+		internal unsafe global::FabricationSaveJobOptions* getNativeObjectAsFabricationSaveJobOptions()
+		{
+			
+			return m_pOwnedObject;
+		}
+		
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				ReleaseUnmanagedResources(true);
+			}
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+		
+		public void Dispose()
+		{
+			
+			Dispose(true);
+			global::System.GC.SuppressFinalize(this);
+		}
+		
+		private void ReleaseOnDispose()
+		{
+			
+			ReleaseUnmanagedResources(true);
+		}
+		
+		private void ReleaseOnFinalize()
+		{
+			
+			ReleaseUnmanagedResources(false);
+		}
+		
+		protected unsafe global::FabricationSaveJobOptions* m_pOwnedObject;
+	}
+}

@@ -1,0 +1,186 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	
+	
+	/// <summary>
+	/// Wraps a native dimension that is either owned, through m_pOwnedObject, or reached through a
+	/// weak handle.
+	/// </summary>
+	internal class FabricationDimensionDefinitionProxy : global::System.IDisposable
+	{
+		
+		internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
+		{
+			
+			// A null owned pointer means nothing to release, whether it was never owned or already
+			// freed.
+			if (m_pOwnedObject != null)
+			{
+				global::FabricationDim* operand;
+				
+				
+				if (disposing)
+				{
+					
+					operand = m_pOwnedObject;
+					{
+						
+						// svd is applied to the object before rgq releases its memory. Reversing
+						// them would hand svd freed memory.
+						Module1.svd(operand);
+						
+						Module1.rgq((void*) operand);
+					}
+				}
+				
+				
+				else
+				{
+					
+					if (Module1.tkc() != null)
+					{
+						
+						// On the finalizer path, a non-null tkc() passes the pointer to oaf
+						// instead of freeing it here.
+						Module1.oaf(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+					}
+					
+					
+					else
+					{
+						
+						// If tkc() is null, the object is freed here only when tkb() is true.
+						if (Module1.tkb())
+						{
+							
+							operand = m_pOwnedObject;
+							
+							global::FabricationDim* tmp = operand;
+							{
+								
+								if (tmp != null)
+								{
+									
+									Module1.svd(tmp);
+									
+									Module1.rgq((void*) tmp);
+								}
+							}
+						}
+					}
+				}
+				
+				
+				// Cleared on every path so a second call cannot free it again.
+				m_pOwnedObject = null;
+			}
+		}
+		
+		~FabricationDimensionDefinitionProxy()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+		
+		public unsafe bool IsValidObject
+		{
+			
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+			get
+			{
+				bool result;
+				
+				
+				// Owned means valid. Otherwise the weak handle decides.
+				if (m_pOwnedObject != null)
+				{
+					result = true;
+				}
+				
+				
+				else
+				{
+					result = m_wpRefObject.isValid();
+				}
+				
+				
+				return result;
+			}
+		}
+		
+		protected unsafe global::FabricationDim* getNativeObject()
+		{
+			global::FabricationDim* result;
+			global::FabricationDim* ownedObject;
+			
+			
+			if ((ownedObject = m_pOwnedObject) != null)
+			{
+				result = ownedObject;
+			}
+			
+			
+			else
+			{
+				// Falls back to the weak handle when nothing is owned.
+				result = m_wpRefObject.getValidPtr();
+			}
+			
+			
+			return result;
+		}
+		
+		internal unsafe global::FabricationDim* getNativeObjectAsFabricationDim()
+		{
+			return getNativeObject();
+		}
+		
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		{
+			
+			if (A_0)
+			{
+				
+				// The finally block ensures the weak handle is disposed even if the native release
+				// throws.
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					m_wpRefObject.Dispose();
+				}
+			}
+			
+			
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+		
+		public void Dispose()
+		{
+			
+			Dispose(true);
+			global::System.GC.SuppressFinalize(this);
+		}
+		
+		private void ReleaseOnDispose()
+		{
+			
+			ReleaseUnmanagedResources(true);
+		}
+		
+		private void ReleaseOnFinalize()
+		{
+			
+			ReleaseUnmanagedResources(false);
+		}
+		
+		protected readonly Autodesk.Revit.WeakDimensionHandle m_wpRefObject;
+		
+		protected unsafe global::FabricationDim* m_pOwnedObject;
+	}
+}

@@ -1,0 +1,186 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	
+	
+	/// <summary>
+	/// Wraps native hosted info, either owned through m_pOwnedObject or referenced through a weak
+	/// handle.
+	/// </summary>
+	internal class FabricationHostedInfoProxy : global::System.IDisposable
+	{
+		
+		internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
+		{
+			
+			// Null means never owned or already released, so calling again is harmless.
+			if (m_pOwnedObject != null)
+			{
+				global::FabricationHostedInfo* operand;
+				
+				
+				if (disposing)
+				{
+					
+					operand = m_pOwnedObject;
+					{
+						
+						// rhc runs on the object before rhb frees it, so rhc never sees freed
+						// memory.
+						Module1.rhc(operand);
+						
+						Module1.rhb((void*) operand);
+					}
+				}
+				
+				
+				else
+				{
+					
+					if (Module1.tkc() != null)
+					{
+						
+						// On the finalizer path, a non-null tkc() hands the pointer to oal instead
+						// of freeing it here.
+						Module1.oal(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+					}
+					
+					
+					else
+					{
+						
+						// With tkc() null, the object is freed here only if tkb() is true. Either
+						// way the field is then cleared.
+						if (Module1.tkb())
+						{
+							
+							operand = m_pOwnedObject;
+							
+							global::FabricationHostedInfo* tmp = operand;
+							{
+								
+								if (tmp != null)
+								{
+									
+									Module1.rhc(tmp);
+									
+									Module1.rhb((void*) tmp);
+								}
+							}
+						}
+					}
+				}
+				
+				
+				// Cleared on every path to prevent a double release.
+				m_pOwnedObject = null;
+			}
+		}
+		
+		~FabricationHostedInfoProxy()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+		
+		public unsafe bool IsValidObject
+		{
+			
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+			get
+			{
+				bool result;
+				
+				
+				// An owned object is always valid. Otherwise the weak handle reports validity.
+				if (m_pOwnedObject != null)
+				{
+					result = true;
+				}
+				
+				
+				else
+				{
+					result = m_wpRefObject.isValid();
+				}
+				
+				
+				return result;
+			}
+		}
+		
+		protected unsafe global::FabricationHostedInfo* getNativeObject()
+		{
+			global::FabricationHostedInfo* result;
+			global::FabricationHostedInfo* ownedObject;
+			
+			
+			if ((ownedObject = m_pOwnedObject) != null)
+			{
+				result = ownedObject;
+			}
+			
+			
+			else
+			{
+				// With nothing owned, the pointer comes from the weak handle.
+				result = m_wpRefObject.getValidPtr();
+			}
+			
+			
+			return result;
+		}
+		
+		internal unsafe global::FabricationHostedInfo* getNativeObjectAsFabricationHostedInfo()
+		{
+			return getNativeObject();
+		}
+		
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		{
+			
+			if (A_0)
+			{
+				
+				// The weak handle is disposed in finally, so a throwing native release still lets
+				// it go.
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					m_wpRefObject.Dispose();
+				}
+			}
+			
+			
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+		
+		public void Dispose()
+		{
+			
+			Dispose(true);
+			global::System.GC.SuppressFinalize(this);
+		}
+		
+		private void ReleaseOnDispose()
+		{
+			
+			ReleaseUnmanagedResources(true);
+		}
+		
+		private void ReleaseOnFinalize()
+		{
+			
+			ReleaseUnmanagedResources(false);
+		}
+		
+		protected readonly Autodesk.Revit.WeakHostedInfoHandle m_wpRefObject;
+		
+		protected unsafe global::FabricationHostedInfo* m_pOwnedObject;
+	}
+}

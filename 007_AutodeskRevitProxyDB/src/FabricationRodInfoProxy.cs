@@ -1,0 +1,185 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	
+	
+	/// <summary>
+	/// Wraps native rod info, either owned through m_pOwnedObject or referenced through a weak
+	/// handle.
+	/// </summary>
+	internal class FabricationRodInfoProxy : global::System.IDisposable
+	{
+		
+		internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
+		{
+			
+			// Null means already released or never owned, so repeated calls do nothing.
+			if (m_pOwnedObject != null)
+			{
+				global::FabricationRodInfo* operand;
+				
+				
+				if (disposing)
+				{
+					
+					operand = m_pOwnedObject;
+					{
+						
+						// rhf runs on the object before rhd frees it, so rhf never sees freed
+						// memory.
+						Module1.rhf(operand);
+						
+						Module1.rhd((void*) operand);
+					}
+				}
+				
+				
+				else
+				{
+					
+					if (Module1.tkc() != null)
+					{
+						
+						// On the finalizer path, a non-null tkc() passes the pointer to ocg
+						// instead of freeing it here.
+						Module1.ocg(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+					}
+					
+					
+					else
+					{
+						
+						// With tkc() null, the object is freed here only when tkb() is true.
+						if (Module1.tkb())
+						{
+							
+							operand = m_pOwnedObject;
+							
+							global::FabricationRodInfo* tmp = operand;
+							{
+								
+								if (tmp != null)
+								{
+									
+									Module1.rhf(tmp);
+									
+									Module1.rhd((void*) tmp);
+								}
+							}
+						}
+					}
+				}
+				
+				
+				// Cleared on every path to prevent freeing it twice.
+				m_pOwnedObject = null;
+			}
+		}
+		
+		~FabricationRodInfoProxy()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+		
+		public unsafe bool IsValidObject
+		{
+			
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+			get
+			{
+				bool result;
+				
+				
+				// An owned object is always valid. Without one, the weak handle reports validity.
+				if (m_pOwnedObject != null)
+				{
+					result = true;
+				}
+				
+				
+				else
+				{
+					result = m_wpRefObject.isValid();
+				}
+				
+				
+				return result;
+			}
+		}
+		
+		protected unsafe global::FabricationRodInfo* getNativeObject()
+		{
+			global::FabricationRodInfo* result;
+			global::FabricationRodInfo* ownedObject;
+			
+			
+			if ((ownedObject = m_pOwnedObject) != null)
+			{
+				result = ownedObject;
+			}
+			
+			
+			else
+			{
+				// With nothing owned, the pointer comes from the weak handle.
+				result = m_wpRefObject.getValidPtr();
+			}
+			
+			
+			return result;
+		}
+		
+		internal unsafe global::FabricationRodInfo* getNativeObjectAsFabricationRodInfo()
+		{
+			return getNativeObject();
+		}
+		
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		{
+			
+			if (A_0)
+			{
+				
+				// The finally block disposes the weak handle even if releasing the owned object
+				// throws.
+				try
+				{
+					ReleaseUnmanagedResources(true);
+				}
+				finally
+				{
+					m_wpRefObject.Dispose();
+				}
+			}
+			
+			
+			else
+			{
+				ReleaseUnmanagedResources(false);
+			}
+		}
+		
+		public void Dispose()
+		{
+			
+			Dispose(true);
+			global::System.GC.SuppressFinalize(this);
+		}
+		
+		private void ReleaseOnDispose()
+		{
+			
+			ReleaseUnmanagedResources(true);
+		}
+		
+		private void ReleaseOnFinalize()
+		{
+			
+			ReleaseUnmanagedResources(false);
+		}
+		
+		protected readonly Autodesk.Revit.WeakRodInfoHandle m_wpRefObject;
+		
+		protected unsafe global::FabricationRodInfo* m_pOwnedObject;
+	}
+}
