@@ -1,12 +1,5 @@
-using RenreVo.CollectionExtensions;
-using RenreVo.storge;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
-using Autodesk.Revit.DB.ExtensibleStorage;
-using comcf = RenreVo.Common.ConstantField;
-using comms = RenreVo.Common.ErrorMessages;
 using RenreVo.Geometry;
-using RenreVo.LoggingUtility;
 using System;
 
 namespace RenreVo.ElementUtils

@@ -1,19 +1,8 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using RenreVo.Common;
-using RenreVo.ElementExtentions;
 using RenreVo.ElementUtils;
-using RenreVo.ElementUtils.ElementQuantities;
 using RenreVo.Geometry;
-using RenreVo.GlobalConstants;
-using RenreVo.MepUtils;
-using RenreVo.MepUtils.EnergyUtils;
-using RenreVo.Revit.UnitUtilities;
-using RenreVo.Revit.UnitUtilities.enums;
-using RenreVo.Utilities;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Selection;
 
 namespace RenreVo.Revit.Extentions.VB
 {

@@ -1,0 +1,10 @@
+namespace RenreVo.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+
+    public class FaceInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenreVo.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<TIn, TOut>
+    {
+        TOut Provide(TIn value);
+    }
+}

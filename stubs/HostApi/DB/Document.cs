@@ -1,0 +1,22 @@
+// Stand-in for the CAD host's API: an in-memory document that holds elements by id.
+using System.Collections.Generic;
+
+namespace Autodesk.Revit.DB
+{
+    public class Document
+    {
+        readonly Dictionary<ElementId, Element> _elements = new Dictionary<ElementId, Element>();
+        long _nextId = 1;
+
+        internal ElementId Add(Element element)
+        {
+            var id = new ElementId(_nextId++);
+            _elements.Add(id, element);
+            return id;
+        }
+
+        internal IEnumerable<Element> Elements => _elements.Values;
+
+        public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id, out var element) ? element : null;
+    }
+}

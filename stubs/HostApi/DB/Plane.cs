@@ -1,0 +1,17 @@
+// Stand-in for the CAD host's API: a plane through an origin with a unit normal.
+namespace Autodesk.Revit.DB
+{
+    public class Plane
+    {
+        Plane(XYZ normal, XYZ origin)
+        {
+            Normal = normal.Normalize();
+            Origin = origin;
+        }
+
+        public XYZ Normal { get; }
+        public XYZ Origin { get; }
+
+        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
+    }
+}

@@ -1,0 +1,65 @@
+// Stand-in for the CAD host's API: a 3D point or vector with real vector maths.
+using System;
+
+namespace Autodesk.Revit.DB
+{
+    public class XYZ
+    {
+        const double Tolerance = 1e-9;
+
+        public XYZ() : this(0, 0, 0) { }
+
+        public XYZ(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+
+        public static XYZ Zero => new XYZ(0, 0, 0);
+        public static XYZ BasisX => new XYZ(1, 0, 0);
+        public static XYZ BasisY => new XYZ(0, 1, 0);
+        public static XYZ BasisZ => new XYZ(0, 0, 1);
+
+        public double this[int index] => index == 0 ? X : index == 1 ? Y : Z;
+
+        public XYZ Add(XYZ other) => new XYZ(X + other.X, Y + other.Y, Z + other.Z);
+        public XYZ Subtract(XYZ other) => new XYZ(X - other.X, Y - other.Y, Z - other.Z);
+        public XYZ Multiply(double value) => new XYZ(X * value, Y * value, Z * value);
+        public XYZ Divide(double value) => new XYZ(X / value, Y / value, Z / value);
+        public XYZ Negate() => new XYZ(-X, -Y, -Z);
+        public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
+        public XYZ CrossProduct(XYZ other) =>
+            new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
+        public double GetLength() => Math.Sqrt(DotProduct(this));
+        public double DistanceTo(XYZ other) => Subtract(other).GetLength();
+        public bool IsZeroLength() => GetLength() < Tolerance;
+        public bool IsUnitLength() => Math.Abs(GetLength() - 1) < Tolerance;
+        public XYZ Normalize()
+        {
+            double length = GetLength();
+            return length < Tolerance ? Zero : Divide(length);
+        }
+        public double AngleTo(XYZ other)
+        {
+            double cos = Normalize().DotProduct(other.Normalize());
+            return Math.Acos(Math.Max(-1, Math.Min(1, cos)));
+        }
+        public bool IsAlmostEqualTo(XYZ other) => IsAlmostEqualTo(other, Tolerance);
+        public bool IsAlmostEqualTo(XYZ other, double tolerance) => DistanceTo(other) <= tolerance;
+
+        public static XYZ operator +(XYZ a, XYZ b) => a.Add(b);
+        public static XYZ operator -(XYZ a, XYZ b) => a.Subtract(b);
+        public static XYZ operator -(XYZ a) => a.Negate();
+        public static XYZ operator *(XYZ a, double value) => a.Multiply(value);
+        public static XYZ operator *(double value, XYZ a) => a.Multiply(value);
+        public static XYZ operator /(XYZ a, double value) => a.Divide(value);
+
+        public override string ToString() =>
+            string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:0.000000000}, {1:0.000000000}, {2:0.000000000})", X, Y, Z);
+    }
+}
