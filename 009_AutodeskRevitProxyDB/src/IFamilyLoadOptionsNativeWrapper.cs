@@ -54,15 +54,7 @@ namespace Autodesk.Revit.Proxy.DB
             }
             else
             {
-                try
-                {
-                    OnFinalize();
-                }
-                finally
-                {
-                    // Runs even if OnFinalize throws, so base finalization still happens.
-                    base.Finalize();
-                }
+                OnFinalize();
             }
         }
 

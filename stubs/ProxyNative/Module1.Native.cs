@@ -1,0 +1,207 @@
+// Stand-in for the host's native functions that Module1 calls: real unmanaged memory, with destructor calls, frees and hospice hand-overs counted.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+internal partial class Module1
+{
+    private static readonly Dictionary<IntPtr, ulong> s_liveBlocks = new Dictionary<IntPtr, ulong>();
+    private static readonly Dictionary<int, IntPtr> s_weakTargets = new Dictionary<int, IntPtr>();
+    private static int s_lastWeakId;
+
+    /// <summary>The hospice the host has opened for objects discarded on the finalizer thread, or null.</summary>
+    internal static unsafe DiscardedObjectsHospice* ActiveHospice;
+
+    /// <summary>Whether the host lets native objects be deleted outside Dispose when no hospice is open.</summary>
+    internal static bool DeleteEnabled = true;
+
+    internal static int DestructorCalls;
+    internal static int FreeCalls;
+
+    //
+    // The host's heap
+    //
+
+    internal static unsafe T* New<T>() where T : unmanaged
+    {
+        T* p = (T*)Marshal.AllocHGlobal(sizeof(T));
+        *p = default(T);
+        lock (s_liveBlocks)
+        {
+            s_liveBlocks.Add((IntPtr)p, (ulong)sizeof(T));
+        }
+        return p;
+    }
+
+    internal static unsafe bool IsAllocated(void* p)
+    {
+        lock (s_liveBlocks)
+        {
+            return s_liveBlocks.ContainsKey((IntPtr)p);
+        }
+    }
+
+    internal static unsafe void Destruct(void* p)
+    {
+        Interlocked.Increment(ref DestructorCalls);
+    }
+
+    /// <summary>Frees a block of the host's heap; weak handles to it turn invalid.</summary>
+    internal static unsafe void Free(void* p)
+    {
+        lock (s_liveBlocks)
+        {
+            if (!s_liveBlocks.Remove((IntPtr)p))
+            {
+                throw new InvalidOperationException("The block was not allocated or is already freed.");
+            }
+            foreach (int id in new List<int>(s_weakTargets.Keys))
+            {
+                if (s_weakTargets[id] == (IntPtr)p)
+                {
+                    s_weakTargets[id] = IntPtr.Zero;
+                }
+            }
+        }
+        Marshal.FreeHGlobal((IntPtr)p);
+        Interlocked.Increment(ref FreeCalls);
+    }
+
+    /// <summary>The sized delete: the size must be the one the block was allocated with.</summary>
+    internal static unsafe void delete(void* p, ulong size)
+    {
+        lock (s_liveBlocks)
+        {
+            if (s_liveBlocks.TryGetValue((IntPtr)p, out ulong allocated) && allocated != size)
+            {
+                throw new InvalidOperationException("Sized delete of " + size + " bytes for a block of " + allocated + ".");
+            }
+        }
+        Free(p);
+    }
+
+    //
+    // Weak references
+    //
+
+    internal static unsafe int NewWeakReference(void* target)
+    {
+        lock (s_liveBlocks)
+        {
+            s_weakTargets.Add(++s_lastWeakId, (IntPtr)target);
+            return s_lastWeakId;
+        }
+    }
+
+    internal static unsafe void* GetWeakTarget(int id)
+    {
+        lock (s_liveBlocks)
+        {
+            return s_weakTargets.TryGetValue(id, out IntPtr target) ? (void*)target : null;
+        }
+    }
+
+    internal static void ReleaseWeakReference(int id)
+    {
+        lock (s_liveBlocks)
+        {
+            s_weakTargets.Remove(id);
+        }
+    }
+
+    //
+    // The discarded-objects hospice
+    //
+
+    internal static unsafe DiscardedObjectsHospice* GetActiveHospice() => ActiveHospice;
+
+    /// <summary>Hospices are not nested here, so a hospice takes what is discarded while it is active.</summary>
+    internal static unsafe DiscardedObjectsHospice* GetEnclosingHospice(DiscardedObjectsHospice* hospice) => hospice;
+
+    internal static bool IsDeleteEnabled() => DeleteEnabled;
+
+    internal static unsafe void Discard(DiscardedObjectsHospice* hospice, void* p)
+    {
+        Interlocked.Increment(ref hospice->DiscardedCount);
+    }
+
+    internal static unsafe DiscardedObjectsHospice* tkc() => GetActiveHospice();
+    internal static unsafe DiscardedObjectsHospice* fob() => GetActiveHospice();
+    internal static unsafe DiscardedObjectsHospice* ici() => GetActiveHospice();
+    internal static unsafe DiscardedObjectsHospice* rcc(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
+    internal static unsafe DiscardedObjectsHospice* fij(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
+    internal static unsafe DiscardedObjectsHospice* ibp(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
+    internal static bool tkb() => IsDeleteEnabled();
+    internal static bool foa() => IsDeleteEnabled();
+    internal static bool ibu() => IsDeleteEnabled();
+
+    internal static unsafe void DiscardRoutingCondition(DiscardedObjectsHospice* hospice, RoutingCondition* p) => Discard(hospice, p);
+    internal static unsafe void DiscardRoutingConditions(DiscardedObjectsHospice* hospice, RoutingConditions* p) => Discard(hospice, p);
+    internal static unsafe void DiscardRoutingPreferenceRule(DiscardedObjectsHospice* hospice, RoutingPreferenceRule* p) => Discard(hospice, p);
+    internal static unsafe void DiscardZoneEquipmentData(DiscardedObjectsHospice* hospice, ZoneEquipmentData* p) => Discard(hospice, p);
+    internal static unsafe void oat(DiscardedObjectsHospice* hospice, FabricationNetworkChangeService* p) => Discard(hospice, p);
+    internal static unsafe void obz(DiscardedObjectsHospice* hospice, FabricationPartRouteEnd* p) => Discard(hospice, p);
+    internal static unsafe void obf(DiscardedObjectsHospice* hospice, FabricationSaveJobOptions* p) => Discard(hospice, p);
+    internal static unsafe void oal(DiscardedObjectsHospice* hospice, FabricationHostedInfo* p) => Discard(hospice, p);
+    internal static unsafe void oaf(DiscardedObjectsHospice* hospice, FabricationDim* p) => Discard(hospice, p);
+    internal static unsafe void ocg(DiscardedObjectsHospice* hospice, FabricationRodInfo* p) => Discard(hospice, p);
+    internal static unsafe void ewh(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzerOptions* p) => Discard(hospice, p);
+    internal static unsafe void ewm(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzer* p) => Discard(hospice, p);
+    internal static unsafe void exl(DiscardedObjectsHospice* hospice, EnergyAnalysisDetailModelOptions* p) => Discard(hospice, p);
+    internal static unsafe void eyg(DiscardedObjectsHospice* hospice, Polyloop* p) => Discard(hospice, p);
+    internal static unsafe void eyh(DiscardedObjectsHospice* hospice, SystemsAnalysisOptions* p) => Discard(hospice, p);
+    internal static unsafe void hmb(DiscardedObjectsHospice* hospice, void* p) => Discard(hospice, p);
+
+    //
+    // Constructors, destructors and frees of the native objects
+    //
+
+    internal static unsafe RoutingCondition* ADNRoutingCondition(double diameter)
+    {
+        RoutingCondition* p = New<RoutingCondition>();
+        p->NominalDiameter = diameter;
+        return p;
+    }
+
+    internal static unsafe RoutingConditions* ADNRoutingConditions(global::Autodesk.Revit.Proxy.DB.RoutingPreferenceErrorLevelProxy errorLevel)
+    {
+        RoutingConditions* p = New<RoutingConditions>();
+        p->ErrorLevel = (int)errorLevel;
+        return p;
+    }
+
+    internal static unsafe FabricationSaveJobOptions* mkl() => New<FabricationSaveJobOptions>();
+
+    internal static unsafe FabricationSaveJobOptions* mkl(bool addHolesForTaps)
+    {
+        FabricationSaveJobOptions* p = New<FabricationSaveJobOptions>();
+        p->AddHolesForTaps = addHolesForTaps;
+        return p;
+    }
+
+    internal static unsafe BuildingEnvelopeAnalyzerOptions* erw() => New<BuildingEnvelopeAnalyzerOptions>();
+    internal static unsafe EnergyAnalysisDetailModelOptions* etv() => New<EnergyAnalysisDetailModelOptions>();
+    internal static unsafe SystemsAnalysisOptions* eun() => New<SystemsAnalysisOptions>();
+
+    internal static unsafe void ADNRoutingCondition_dtor(RoutingCondition* p) => Destruct(p);
+    internal static unsafe void ADNRoutingConditions_dtor(RoutingConditions* p) => Destruct(p);
+    internal static unsafe void ADNRoutingPreferenceRule_dtor(RoutingPreferenceRule* p) => Destruct(p);
+    internal static unsafe void ADNZoneEquipmentData_dtor(ZoneEquipmentData* p) => Destruct(p);
+    internal static unsafe void sui(FabricationNetworkChangeService* p) => Destruct(p);
+    internal static unsafe void rhe(FabricationPartRouteEnd* p) => Destruct(p);
+    internal static unsafe void rhc(FabricationHostedInfo* p) => Destruct(p);
+    internal static unsafe void svd(FabricationDim* p) => Destruct(p);
+    internal static unsafe void rhf(FabricationRodInfo* p) => Destruct(p);
+    internal static unsafe void fny(BuildingEnvelopeAnalyzer* p) => Destruct(p);
+    internal static unsafe void fkj(Polyloop* p) => Destruct(p);
+    internal static unsafe void fjn(SystemsAnalysisOptions* p) => Destruct(p);
+    internal static unsafe void ihd(SweptProfile* p) => Destruct(p);
+
+    internal static unsafe void FreeRoutingPreferenceRule(void* p) => Free(p);
+    internal static unsafe void FreeZoneEquipmentData(void* p) => Free(p);
+    internal static unsafe void rhb(void* p) => Free(p);
+    internal static unsafe void rgq(void* p) => Free(p);
+    internal static unsafe void rhd(void* p) => Free(p);
+    internal static unsafe void fhx(Polyloop* p) => Free(p);
+}
