@@ -14,5 +14,7 @@ namespace RenreVo.Geometry
             return (start1.IsAlmostEqualTo(start2) && end1.IsAlmostEqualTo(end2))
                 || (start1.IsAlmostEqualTo(end2) && end1.IsAlmostEqualTo(start2));
         }
+
+        public static Line NewLineUnbound(XYZ origin, XYZ direction) => Line.CreateUnbound(origin, direction);
     }
 }

@@ -16,6 +16,14 @@ namespace Autodesk.Revit.DB
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The curve is unbound.");
             return index == 0 ? Start : End;
         }
+
+        internal ElementId OwnerId;
+
+        /// <summary>
+        /// A reference to one end of the curve of an element, or null for a free curve.
+        /// </summary>
+        public Reference GetEndPointReference(int index) =>
+            OwnerId == null ? null : new Reference(OwnerId, GetEndPoint(index));
     }
 
     public abstract class GeometryObject

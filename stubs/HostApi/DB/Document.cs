@@ -17,6 +17,8 @@ namespace Autodesk.Revit.DB
 
         internal IEnumerable<Element> Elements => _elements.Values;
 
+        public Autodesk.Revit.Creation.Document Create => new Autodesk.Revit.Creation.Document(this);
+
         public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id, out var element) ? element : null;
     }
 }

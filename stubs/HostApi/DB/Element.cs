@@ -14,5 +14,9 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; }
         public string UniqueId { get; }
         public virtual string Name { get; set; } = "";
+        public Location Location { get; set; }
+
+        public GeometryObject GetGeometryObjectFromReference(Reference reference) =>
+            reference.ElementId == Id ? reference.Target as GeometryObject : null;
     }
 }

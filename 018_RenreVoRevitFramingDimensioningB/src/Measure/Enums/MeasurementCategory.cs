@@ -1,0 +1,8 @@
+namespace RenreVo.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        None,
+        Sloped
+    }
+}

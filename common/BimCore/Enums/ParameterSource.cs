@@ -1,0 +1,8 @@
+namespace RenreVo.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Undefined,
+        BuildIn
+    }
+}
