@@ -18,6 +18,7 @@ internal partial class Module1
 
     internal static int DestructorCalls;
     internal static int FreeCalls;
+    internal static int SizedDeleteCalls;
 
     //
     // The host's heap
@@ -79,6 +80,7 @@ internal partial class Module1
             }
         }
         Free(p);
+        Interlocked.Increment(ref SizedDeleteCalls);
     }
 
     //
@@ -204,4 +206,56 @@ internal partial class Module1
     internal static unsafe void rgq(void* p) => Free(p);
     internal static unsafe void rhd(void* p) => Free(p);
     internal static unsafe void fhx(Polyloop* p) => Free(p);
+
+    internal static unsafe void FabricWireItemDestructor(FabricWireItem* p) => Destruct(p);
+    internal static unsafe void RebarConstraintDestructor(RebarConstraint* p) => Destruct(p);
+    internal static unsafe void RebarConstraintsManagerDestructor(RebarConstraintsManager* p) => Destruct(p);
+    internal static unsafe void RebarContainerItemDestructor(RebarContainerItem* p) => Destruct(p);
+    internal static unsafe void RebarContainerParameterManagerDestructor(RebarContainerParameterManager* p) => Destruct(p);
+    internal static unsafe void RebarFreeFormAccessorDestructor(RebarFreeFormAccessor* p) => Destruct(p);
+    internal static unsafe void RebarHostDataDestructor(RebarHostData* p) => Destruct(p);
+
+    internal static unsafe void FabricWireItemOperatorDelete(void* p) => Free(p);
+    internal static unsafe void RebarContainerItemOperatorDelete(void* p) => Free(p);
+    internal static unsafe void RebarContainerParameterManagerOperatorDelete(void* p) => Free(p);
+    internal static unsafe void RebarHostDataOperatorDelete(void* p) => Free(p);
+
+    /// <summary>Drops one handle of a shared object; the last one frees the object and its count.</summary>
+    internal static unsafe void ReleaseSharedHandle(std.SharedHandleBase* h)
+    {
+        if (h->UseCount != null && Interlocked.Decrement(ref *h->UseCount) == 0)
+        {
+            Free(h->Object);
+            Free(h->UseCount);
+        }
+        h->Object = null;
+        h->UseCount = null;
+    }
+
+    //
+    // Critical sections
+    //
+
+    internal static unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* cs)
+    {
+        int thread = Thread.CurrentThread.ManagedThreadId;
+        if (Volatile.Read(ref cs->OwningThread) != thread)
+        {
+            while (Interlocked.CompareExchange(ref cs->LockCount, 1, 0) != 0)
+            {
+                Thread.Yield();
+            }
+            cs->OwningThread = thread;
+        }
+        cs->RecursionCount++;
+    }
+
+    internal static unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* cs)
+    {
+        if (--cs->RecursionCount == 0)
+        {
+            cs->OwningThread = 0;
+            Volatile.Write(ref cs->LockCount, 0);
+        }
+    }
 }

@@ -59,4 +59,116 @@ internal struct SweptProfile { }
 internal struct DiscardedObjectsHospice
 {
     public int DiscardedCount;
+
+    /// <summary>Holds the critical section it entered, so that leaving needs only the block.</summary>
+    internal unsafe struct CriticalBlock { public _RTL_CRITICAL_SECTION* Section; }
+}
+
+/// <summary>A recursive lock: the owning thread may enter again and leaves as often as it entered.</summary>
+internal struct _RTL_CRITICAL_SECTION
+{
+    public int LockCount;
+    public int RecursionCount;
+    public int OwningThread;
+}
+
+[StructLayout(LayoutKind.Sequential, Size = 64)]
+internal struct FabricWireItem { }
+
+internal struct FabricWireType { }
+
+internal struct FabricSheetType { }
+
+internal struct PathReinSpanSymbol { }
+
+internal struct PathReinforcement { }
+
+internal struct PathReinforcementType { }
+
+internal struct Pick { }
+
+internal struct Rebar { }
+
+internal struct RebarBarType { }
+
+internal struct RebarConstrainedHandle { }
+
+[StructLayout(LayoutKind.Sequential, Size = 32)]
+internal struct RebarConstraint { }
+
+[StructLayout(LayoutKind.Sequential, Size = 48)]
+internal struct RebarConstraintsManager { }
+
+internal struct RebarContainer { }
+
+[StructLayout(LayoutKind.Sequential, Size = 376)]
+internal struct RebarContainerItem { }
+
+[StructLayout(LayoutKind.Sequential, Size = 88)]
+internal struct RebarContainerParameterManager { }
+
+internal struct RebarContainerType { }
+
+internal struct RebarCoupler { }
+
+internal struct RebarCurvesData { }
+
+[StructLayout(LayoutKind.Sequential, Size = 24)]
+internal struct RebarFreeFormAccessor { }
+
+internal struct RebarHandleNameData { }
+
+internal struct RebarHandlePositionData { }
+
+internal struct RebarHandlesData { }
+
+internal struct RebarHookType { }
+
+[StructLayout(LayoutKind.Sequential, Size = 64)]
+internal struct RebarHostData { }
+
+internal struct RebarInSystem { }
+
+internal struct RebarReinforcementData { }
+
+internal struct RebarRoundingManager { }
+
+internal struct RebarShape { }
+
+internal struct RebarShapeConstraint180DegreeBendArcLength { }
+
+internal struct RebarShapeDrivenAccessor { }
+
+internal struct RebarTrimExtendData { }
+
+internal struct ReinforcementData { }
+
+// Slots that hold one native pointer, the object they own.
+internal unsafe struct NativeHandle { public void* Pointer; }
+internal unsafe struct RebarHandleSlot { public void* Pointer; }
+internal unsafe struct HandleSlotAle { public void* Pointer; }
+internal unsafe struct HandleSlotAli { public void* Pointer; }
+internal unsafe struct FreeFormHandleSlot { public void* Pointer; }
+internal unsafe struct InSystemHandleSlot { public void* Pointer; }
+internal unsafe struct SizedBlock108 { public void* Pointer; }
+internal unsafe struct SizedBlock117 { public void* Pointer; }
+internal unsafe struct SizedBlock118 { public void* Pointer; }
+internal unsafe struct SizedBlock119 { public void* Pointer; }
+
+namespace std
+{
+    /// <summary>A shared handle: the object and the count of handles sharing it, both on the host's heap.</summary>
+    internal unsafe struct SharedHandleBase
+    {
+        public void* Object;
+        public int* UseCount;
+    }
+
+    internal struct SharedHandle { public SharedHandleBase Base; }
+}
+
+namespace ServerBridge
+{
+    /// <summary>The native static whose construction creates the rebar update server bridge.</summary>
+    internal struct IRebarUpdateServerBridgeCreatorConstructor { }
 }

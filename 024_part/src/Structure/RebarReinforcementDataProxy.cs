@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+namespace Autodesk.Revit.Proxy.DB.Structure
+{
+	/// <summary>
+	/// Wraps a native RebarReinforcementData, either owned through m_pOwnedObject or referenced through a weak handle.
+	/// </summary>
+	internal class RebarReinforcementDataProxy
+	{
+		protected readonly Autodesk.Revit.WeakHandle<global::RebarReinforcementData> m_wpRefObject;
+
+		protected unsafe global::RebarReinforcementData* m_pOwnedObject;
+
+		internal unsafe RebarReinforcementDataProxy(global::RebarReinforcementData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			// An owned object becomes this proxy's own. Any other is only referenced through the weak
+			// handle, so it is never taken over here.
+			if (owned)
+			{
+				m_pOwnedObject = @object;
+			}
+			else
+			{
+				m_wpRefObject = new Autodesk.Revit.WeakHandle<global::RebarReinforcementData>(@object);
+			}
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+namespace Autodesk.Revit.Proxy.DB.Structure
+{
+	/// <summary>
+	/// Wraps a native RebarShapeDrivenAccessor, either owned through m_pOwnedObject or referenced through a weak handle.
+	/// </summary>
+	internal class RebarShapeDrivenAccessorProxy
+	{
+		protected readonly Autodesk.Revit.WeakHandle<global::RebarShapeDrivenAccessor> m_wpRefObject;
+
+		protected unsafe global::RebarShapeDrivenAccessor* m_pOwnedObject;
+
+		internal unsafe RebarShapeDrivenAccessorProxy(global::RebarShapeDrivenAccessor* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			// An owned object becomes this proxy's own. Any other is only referenced through the weak
+			// handle, so it is never taken over here.
+			if (owned)
+			{
+				m_pOwnedObject = @object;
+			}
+			else
+			{
+				m_wpRefObject = new Autodesk.Revit.WeakHandle<global::RebarShapeDrivenAccessor>(@object);
+			}
+		}
+	}
+}
