@@ -1,0 +1,7 @@
+namespace Ac.WpfControls
+{
+    /// <summary>Constructed by Preloader.Load so that this library is loaded before the first window.</summary>
+    public class IntegerUpDown
+    {
+    }
+}
