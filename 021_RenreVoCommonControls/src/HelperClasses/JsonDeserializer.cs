@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Electrical;
-using Autodesk.Revit.DB.Structure;
-using Autodesk.Revit.UI;
 using MessageBox = System.Windows.MessageBox;
 using Newtonsoft.Json;
 using System.Collections.Generic;
@@ -15,7 +12,6 @@ using System.IO;
 using System.Net;
 using System.Text;
 using Newtonsoft.Json;
-using View = Autodesk.Revit.DB.View;
 
 namespace RenreVo.CommonControls.HelperClasses
 {
