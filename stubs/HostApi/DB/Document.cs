@@ -18,5 +18,15 @@ namespace Autodesk.Revit.DB
         internal IEnumerable<Element> Elements => _elements.Values;
 
         public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id, out var element) ? element : null;
+
+        public bool IsModifiable { get; internal set; }
+
+        public Autodesk.Revit.Creation.Document Create => new Autodesk.Revit.Creation.Document(this);
+
+        internal void CheckModifiable()
+        {
+            if (!IsModifiable)
+                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("The document can be changed only inside a transaction.");
+        }
     }
 }

@@ -3,7 +3,6 @@ using RenreVo.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins;
 using RenreVo.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using Autodesk.Revit.DB;
 using RenreVo.Utilities;
-using RenreVo.Revit.FramingExtensions4D.Classes.Structure;
 using RenreVo.Revit.FramingExtensions4D.Model.Enums;
 
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Framing.CustomJoins

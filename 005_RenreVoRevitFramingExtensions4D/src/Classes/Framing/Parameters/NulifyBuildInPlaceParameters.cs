@@ -4,10 +4,8 @@ using Autodesk.Revit.UI;
 using RenreVo.Wpf.Extensions;
 using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
 using RenreVo.Revit.FramingExtensions4D.Classes.Mark;
-using RenreVo.Revit.FramingExtensions4D.Classes.Services.GetFrameElement;
 using RenreVo.Revit.FramingExtensions4D.Classes.Utils;
 using RenreVo.Common;
-using RenreVo.Common.UnitConversion;
 using RenreVo.Geometry;
 
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Framing.Parameters
