@@ -42,7 +42,7 @@ namespace RenreVo.Tests
         {
             var doc = new Document();
             var symbol = new FamilySymbol(doc, "Stud", "2x4", BuiltInCategory.OST_StructuralFraming);
-            var wall = Wall.Create(doc, Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0)), ElementId.InvalidElementId, false);
+            var wall = new Wall(doc, Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0)), 0.5, 3);
             var filter = new StudSelectionFilter();
             Assert.True(filter.AllowElement(AddStud(doc, symbol, XYZ.Zero, wall)));
             Assert.False(filter.AllowElement(doc.Create.NewFamilyInstance(XYZ.Zero, symbol, StructuralType.Beam)));

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's API: the creation side of a document, which places family instances.
+// Stand-in for the CAD host's API: the creation side of a document: places family instances, creates annotation elements.
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 
@@ -6,11 +6,18 @@ namespace Autodesk.Revit.Creation
 {
     public class Document
     {
-        readonly Autodesk.Revit.DB.Document _document;
+        readonly DB.Document _document;
 
-        internal Document(Autodesk.Revit.DB.Document document)
+        internal Document(DB.Document document)
         {
             _document = document;
+        }
+
+        public Dimension NewDimension(View view, Line line, ReferenceArray references, DimensionType dimensionType)
+        {
+            if (references.Size < 2)
+                throw new Autodesk.Revit.Exceptions.ArgumentException("A dimension needs at least two references.");
+            return new Dimension(_document, view, line, references, dimensionType);
         }
 
         public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, StructuralType structuralType) =>

@@ -16,7 +16,7 @@ namespace Autodesk.Revit.DB
         public virtual string Name { get; set; } = "";
 
         public Category Category { get; internal set; }
-        public Location Location { get; internal set; }
+        public Location Location { get; set; }
 
         readonly System.Collections.Generic.Dictionary<string, Parameter> _parameters = new System.Collections.Generic.Dictionary<string, Parameter>();
         readonly System.Collections.Generic.Dictionary<System.Guid, ExtensibleStorage.Entity> _entities = new System.Collections.Generic.Dictionary<System.Guid, ExtensibleStorage.Entity>();
@@ -34,5 +34,8 @@ namespace Autodesk.Revit.DB
             Document.CheckModifiable();
             _entities[entity.Schema.GUID] = new ExtensibleStorage.Entity(entity);
         }
+
+        public GeometryObject GetGeometryObjectFromReference(Reference reference) =>
+            reference.ElementId == Id ? reference.Target as GeometryObject : null;
     }
 }

@@ -19,7 +19,9 @@ namespace Autodesk.Revit.DB
                         point.Point = reflection.OfPoint(point.Point);
                         break;
                     case LocationCurve curve:
-                        curve.Curve = Line.CreateBound(reflection.OfPoint(curve.Curve.GetEndPoint(0)), reflection.OfPoint(curve.Curve.GetEndPoint(1)));
+                        var line = Line.CreateBound(reflection.OfPoint(curve.Curve.GetEndPoint(0)), reflection.OfPoint(curve.Curve.GetEndPoint(1)));
+                        line.OwnerId = id;
+                        curve.Curve = line;
                         break;
                 }
             }

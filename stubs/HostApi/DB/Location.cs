@@ -1,7 +1,7 @@
-// Stand-in for the CAD host's API: where an element stands in the model.
+// Stand-in for the CAD host's API: where an element stands.
 namespace Autodesk.Revit.DB
 {
-    public abstract class Location
+    public class Location
     {
     }
 }

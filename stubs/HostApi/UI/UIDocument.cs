@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's API: a document open in the host's window, with the user's selection.
+// Stand-in for the CAD host's API: the document open in the user interface, with its active view and the user's selection.
 using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.UI
@@ -13,5 +13,6 @@ namespace Autodesk.Revit.UI
 
         public Document Document { get; }
         public Selection.Selection Selection { get; }
+        public View ActiveView { get; set; }
     }
 }
