@@ -1,5 +1,6 @@
-// Stand-in for the CAD host's API: creates annotation elements in a document.
+// Stand-in for the CAD host's API: the creation side of a document: places family instances, creates annotation elements.
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
 
 namespace Autodesk.Revit.Creation
 {
@@ -18,5 +19,8 @@ namespace Autodesk.Revit.Creation
                 throw new Autodesk.Revit.Exceptions.ArgumentException("A dimension needs at least two references.");
             return new Dimension(_document, view, line, references, dimensionType);
         }
+
+        public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, StructuralType structuralType) =>
+            new FamilyInstance(_document, symbol, new LocationPoint(location));
     }
 }

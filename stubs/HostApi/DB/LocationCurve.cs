@@ -9,6 +9,6 @@ namespace Autodesk.Revit.DB
             Curve = curve;
         }
 
-        public Curve Curve { get; }
+        public Curve Curve { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Autodesk.Revit.DB
     {
         public Wall(Document document, Line location, double width, double height) : base(document)
         {
+            Category = Category.GetCategory(document, BuiltInCategory.OST_Walls);
             Location = new LocationCurve(this, location);
             Width = width;
             Height = height;
