@@ -9,5 +9,8 @@ namespace Autodesk.Revit.DB
         OST_StructuralFraming = -2001320,
         OST_StructuralColumns = -2001330,
         OST_DetailComponents = -2002000,
+        OST_DuctFitting = -2008010,
+        OST_PipeFitting = -2008049,
+        OST_FabricationDuctwork = -2008193,
     }
 }

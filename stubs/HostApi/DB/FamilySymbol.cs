@@ -1,7 +1,7 @@
 // Stand-in for the CAD host's API: a family type loaded in the document (the stand-in creates it directly).
 namespace Autodesk.Revit.DB
 {
-    public class FamilySymbol : Element
+    public class FamilySymbol : ElementType
     {
         public FamilySymbol(Document document, string familyName, string name, BuiltInCategory category) : base(document)
         {
@@ -11,5 +11,15 @@ namespace Autodesk.Revit.DB
         }
 
         public string FamilyName { get; }
+
+        /// <summary>Stand-in only: a type of a loaded family.</summary>
+        public FamilySymbol(Document document, Family family, string name, BuiltInCategory category) : this(document, family.Name, name, category)
+        {
+            Family = family;
+        }
+
+        public Family Family { get; }
+
+        public PartType GetPartType() => Family?.PartType ?? PartType.Undefined;
     }
 }

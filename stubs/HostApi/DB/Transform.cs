@@ -1,4 +1,4 @@
-// Stand-in for the CAD host's API: an affine transform; here the reflection across a plane.
+// Stand-in for the CAD host's API: an affine transform; here the identity or the reflection across a plane.
 namespace Autodesk.Revit.DB
 {
     public class Transform
@@ -10,6 +10,8 @@ namespace Autodesk.Revit.DB
         public static Transform CreateReflection(Plane plane) => new Transform { _plane = plane };
 
         public XYZ OfPoint(XYZ point) =>
-            point - _plane.Normal * (2 * (point - _plane.Origin).DotProduct(_plane.Normal));
+            _plane == null ? point : point - _plane.Normal * (2 * (point - _plane.Origin).DotProduct(_plane.Normal));
+
+        public static Transform Identity => new Transform();
     }
 }
