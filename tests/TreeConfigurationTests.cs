@@ -1,9 +1,19 @@
 using System.Linq;
+using Autodesk.Revit.DB.Structure;
 using RenreVo.CommonControls.UI.TreeConfiguration.Classes;
+using RenreVo.Revit.FramingExtensions4D;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Openings;
+using RenreVo.Revit.FramingExtensions4D.Classes.Mark;
 using RenreVo.Revit.FramingExtensions4D.Forms;
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartAssemblies;
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig;
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartAssemblies.Priority;
+using RenreVo.Revit.FramingExtensions4D.Forms.RP;
+using RenreVo.Wpf.Extensions.ObservableCollections;
 using Xunit;
 
 namespace RenreVo.Tests
@@ -37,6 +47,91 @@ namespace RenreVo.Tests
             settings.DimesnionPrioritys.NotePositioningSettings.JoinDimensionCorners = true;
             Assert.EndsWith("\\JointDimensionsJ.png", Tab<MeSlitOnEqualityTabProvider>(vm).TabInnerImage);
             Assert.EndsWith("\\NotePositioningC.png", Tab<NotePositioningTabProvider>(vm).TabInnerImage);
+        }
+
+        [Fact]
+        public void FramingTreeCaptionsAndPreviewKeysFollowTheConfiguration()
+        {
+            var floor = TreeNodesInfoVM.GetFloorInfo();
+            Assert.Equal("FloorOpeningFrame", floor.WallFraming.PreviewResourceImage);
+            Assert.Equal("Ridge (Floor)", floor.Ridge.DisplayName);
+            Assert.False(floor.LConnection.IsVisible);
+            Assert.Equal("Wall Framing", new TreeNodesInfoVM().WallFraming.DisplayName);
+            Assert.Contains("\\RoofFrame\\Noging.png", TreeNodesInfoVM.GetRoofInfo().Nogging.ResourceImage);
+            Assert.Equal("RoofNogging", TreeNodesInfoVM.GetRoofInfo().Nogging.PreviewResourceImage);
+
+            var log = TreeNodesInfoVM.GetLogInfo(FrameHostType.FloorFrame);
+            Assert.Equal(("Wood Log", "LogWallFraming_Bottom_Plate_Cut"), (log.Nogging.DisplayName, log.DoorFraming.PreviewResourceImage));
+            var nailer = TreeNodesInfoVM.GetNailerInfo(FrameHostType.Frame, ConfigurationType.Wood);
+            Assert.True(nailer.TConnection.IsVisible);
+            Assert.False(nailer.Brace.IsVisible);
+
+            var siding = TreeNodesInfoVM.GetSidingInfo(FrameHostType.RoofFrame);
+            Assert.Equal("Flooring", siding.Nogging2.DisplayName);
+            Assert.Contains("\\Roof_Flooring\\", siding.CommonSettings.ResourceImage);
+            Assert.True(siding.CutOpenings.IsVisible);
+
+            var batten = TreeNodesInfoVM.GetBattenInfo(FrameHostType.Frame);
+            Assert.Equal(("Horizontal Nailer", "HorizontalNailerWallFrame"), (batten.Nogging.DisplayName, batten.CommonSettings.PreviewResourceImage));
+            Assert.Equal("BattenDoorFraming_King_Studs", batten.GetPreviewImage("DoorFraming", StudType.KingStud));
+            Assert.Equal("FloorWindowFraming_Sill", floor.GetPreviewImage("WindowFraming", StudType.SillStud));
+        }
+
+        [Fact]
+        public void SteelTreesShowBridgingIconsOnlyOnTheWallHost()
+        {
+            var wall = new TreeNodesInfoVM(FrameHostType.Frame, StructuralMaterialType.Steel);
+            Assert.EndsWith("\\Tree\\Bridging.png", wall.Nogging.ResourceImage);
+            Assert.Equal("Bridging", wall.Nogging.PreviewResourceImage);
+            Assert.EndsWith("\\FloorFrame\\Noging.png", new TreeNodesInfoVM(FrameHostType.FloorFrame, StructuralMaterialType.Steel).Nogging.ResourceImage);
+        }
+
+        [Fact]
+        public void SetToPushesNodesOntoTabsByTag()
+        {
+            var tabs = new ObservableCollectionEx<NameIRuleParameterProviderExtended>
+            {
+                new NameIRuleParameterProviderExtended { TAG = "LConnection" },
+                new NameIRuleParameterProviderExtended { TAG = "Bridging" },
+                new NameIRuleParameterProviderExtended { TAG = "VerHoleElements" },
+            };
+            var floor = TreeNodesInfoVM.GetFloorInfo();
+            floor.SetTo(tabs);
+            Assert.Equal((floor.LConnection.DisplayName, false), (tabs[0].Name, tabs[0].IsVisible));
+            Assert.Equal((floor.Nogging.DisplayName, floor.Nogging.ResourceImage), (tabs[1].Name, tabs[1].ImageResourceName));
+            Assert.Equal(floor.VertHolesElements.ResourceImage, tabs[2].ImageResourceName);
+
+            GLOBAL_SETTINGS.OPEN_ALL_TREE = true;
+            try
+            {
+                tabs[0].IsVisible = true;
+                floor.SetTo(tabs);
+                Assert.True(tabs[0].IsVisible);
+            }
+            finally
+            {
+                GLOBAL_SETTINGS.OPEN_ALL_TREE = false;
+            }
+        }
+
+        [Fact]
+        public void SetTabNamesNumbersNoggingsAndKeepsCustomNames()
+        {
+            var nested = new ObservableCollectionEx<IRuleParameterExtendedProvider> { new NoggingInfoVM("Sub", "Sub nogging", 2) };
+            var opening = new DoubleTabOpeningRuleParameterProviderBase("CustomHeaderSill", "Header", StudType.HeaderStud);
+            opening.RuleParameters.Add(new RuleParameterExtended { ValueObject = nested });
+            opening.DisplayName = "Mine";
+            var node = new NameIRuleParameterProviderExtended { TAG = "Nogging" };
+            node.RuleParamProvider.Add(new NoggingInfoVM("N", "Nogging", 0));
+            node.RuleParamProvider.Add(new NoggingInfoVM("N", "Nogging", 3));
+            node.RuleParamProvider.Add(opening);
+            var custom = new RuleParameterExtendedProvider("CustomDisplayName", "Group", StudType.VerticalStud) { DisplayName = "Custom" };
+            node.RuleParamProvider.Add(custom);
+
+            new TreeNodesInfoVM().SetTabNames(new ObservableCollectionEx<NameIRuleParameterProviderExtended> { node }, StructuralMaterialType.Wood);
+
+            Assert.Equal(new[] { "Nogging", "Nogging IV", "Mine", "Custom" }, node.RuleParamProvider.Select(x => x.DisplayName));
+            Assert.Equal("Sub nogging III", nested[0].DisplayName);
         }
     }
 }
