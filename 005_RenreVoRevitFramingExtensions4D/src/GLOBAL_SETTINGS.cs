@@ -17,5 +17,10 @@ namespace RenreVo.Revit.FramingExtensions4D
         /// Detail item types of the current document.
         /// </summary>
         public static List<FamilySymbol> GlobalDetailsStatic = new List<FamilySymbol>();
+
+        /// <summary>
+        /// Shows every node and tab of the configuration trees, whatever the host or tool.
+        /// </summary>
+        public static bool OPEN_ALL_TREE;
     }
 }

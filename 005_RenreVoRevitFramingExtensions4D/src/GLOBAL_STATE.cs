@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB.Structure;
+using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
 
 namespace RenreVo.Revit.FramingExtensions4D
 {
@@ -15,5 +16,32 @@ namespace RenreVo.Revit.FramingExtensions4D
         public static string CommonSettingFolderName = "Common Settings";
 
         public static StructuralMaterialType GetCurrentStructuralMaterialType() => CurrentStructuralMaterialType;
+
+        /// <summary>
+        /// Host the running tool frames: walls, floors or roofs.
+        /// </summary>
+        public static FrameHostType FRAME_HOST_TYPE = FrameHostType.Frame;
+
+        public static bool IsRoof() => FRAME_HOST_TYPE == FrameHostType.RoofFrame;
+
+        public static bool IsSteelTool() => GetCurrentStructuralMaterialType() == StructuralMaterialType.Steel;
+
+        public static bool IsConcreteTool() => GetCurrentStructuralMaterialType() == StructuralMaterialType.Concrete;
+
+        /// <summary>
+        /// The host in words, for captions such as "Floor Framing".
+        /// </summary>
+        public static string GetFrameHostString()
+        {
+            switch (FRAME_HOST_TYPE)
+            {
+                case FrameHostType.FloorFrame:
+                    return "Floor";
+                case FrameHostType.RoofFrame:
+                    return "Roof";
+                default:
+                    return "Wall";
+            }
+        }
     }
 }
