@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
+using RenreVo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs;
 using RenreVo.Revit.InsertExtensions.Model;
 using RenreVo.Revit.InsertExtensions.Model.Base;
 using RenreVo.Revit.InsertExtensions.Searching.ElementSearchers;
@@ -26,6 +27,14 @@ namespace RenreVo.Tests
             var post = new Element(doc);
             post.Location = new LocationCurve(post, Line.CreateBound(start, end));
             return post;
+        }
+
+        [Fact]
+        public void SmartDetailsTabShowsItsLocalizedPicture()
+        {
+            var tab = new LineEndFacesTab(null, null, null, null);
+            Assert.Equal("LineEndFacesTab", tab.TAG);
+            Assert.Equal("pack://application:,,,/RenreVo.Revit.FramingExtensions4D;component\\Forms\\SmartDetails\\Resources\\Images\\Tabs\\LineBasedEndFacesTree_Tab1_2D_X.png", tab.TabInnerImage);
         }
 
         [Fact]
