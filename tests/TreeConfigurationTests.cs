@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Autodesk.Revit.DB.Structure;
 using RenreVo.CommonControls.UI.TreeConfiguration.Classes;
@@ -14,6 +16,10 @@ using RenreVo.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartAssemblies.Priority;
 using RenreVo.Revit.FramingExtensions4D.Forms.RP;
 using RenreVo.Wpf.Extensions.ObservableCollections;
+using RenreVo.Revit.FramingExtensions4D.Classes.Roof.HipValley;
+using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc;
+using RenreVo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs;
+using RenreVo.Wpf.Extensions.EventsHandlers.WeakAction;
 using Xunit;
 
 namespace RenreVo.Tests
@@ -132,6 +138,43 @@ namespace RenreVo.Tests
 
             Assert.Equal(new[] { "Nogging", "Nogging IV", "Mine", "Custom" }, node.RuleParamProvider.Select(x => x.DisplayName));
             Assert.Equal("Sub nogging III", nested[0].DisplayName);
+        }
+
+        [Fact]
+        public void TabBuildersOverrideTheTabsOwnValues()
+        {
+            var data = new object();
+            var tab = new TreeConfigTabBuilder<HipValleyConfigVmTab>().SetTagName("Tag").SetBaseImageName("Img").SetDataContext(data).Build();
+            Assert.Equal(("Tag", null, null), (tab.TAG, tab.DisplayName, tab.GroupBoxDisplayName));
+            Assert.EndsWith("\\CNC\\Img_2D.png", tab.TabInnerImage);
+            Assert.Same(data, tab.Data);
+            Assert.Null(new HipValleyConfigVmTab().TabInnerImage);
+
+            var removed = new List<TreeViewTabProviderWithAddRemove>();
+            var builder = AddRemoveConfigurationTabBuilder.InitNew().SetRemoveTabAction(new WeakAction<TreeViewTabProviderWithAddRemove>(removed.Add, true)).SetDataContext(data);
+            var first = builder.SetTagName("First").Build();
+            var second = builder.Build();
+            Assert.Equal(("First", data, false), (second.TAG, second.Data, second.CanAddTab));
+            second.AddTab();
+            second.RemoveTab();
+            Assert.Equal(new[] { second }, removed);
+        }
+
+        [Fact]
+        public void SmartDetailsTabPicturesFollowTheUserLanguage()
+        {
+            var culture = CultureInfo.CurrentUICulture;
+            CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+            try
+            {
+                var tab = new PointEndFacesTab(null, null, null, null);
+                Assert.Equal("PointEndFacesTab", tab.TAG);
+                Assert.EndsWith("\\Tabs\\PointEndFacesTree_Tab1_2D_DE.png", tab.TabInnerImage);
+            }
+            finally
+            {
+                CultureInfo.CurrentUICulture = culture;
+            }
         }
     }
 }
