@@ -1,15 +1,25 @@
+using System.Globalization;
+using System.IO;
+
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils
 {
-    /// <summary>
-    /// File names of pictures that a language may replace: the name is looked up as a code in the
-    /// suite's localization, so a language table that maps it gives its own picture; otherwise the
-    /// name stays.
-    /// </summary>
     public static class LocalizedFileNameProvider
     {
+        /// <summary>
+        /// Replaces the language mark "_X" at the end of a file name by the user's language, for
+        /// example "Tab1_2D_X.png" gives "Tab1_2D_EN.png" for English. Other names are returned as
+        /// they are.
+        /// </summary>
         public static string GetLocalizedFileName(string fileName)
         {
-            return Ac.Mui.Localization.GetString(fileName, fileName);
+            string name = Path.GetFileNameWithoutExtension(fileName);
+            if (!name.EndsWith("_X"))
+            {
+                return fileName;
+            }
+
+            string language = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName.ToUpperInvariant();
+            return name.Substring(0, name.Length - 1) + language + Path.GetExtension(fileName);
         }
     }
 }
