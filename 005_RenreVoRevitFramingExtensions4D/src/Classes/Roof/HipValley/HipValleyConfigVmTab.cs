@@ -1,5 +1,4 @@
 using RenreVo.Repository;
-using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Base;
 using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Roof.HipValley

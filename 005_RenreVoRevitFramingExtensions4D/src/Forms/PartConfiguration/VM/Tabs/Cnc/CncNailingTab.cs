@@ -1,5 +1,4 @@
 using RenreVo.Revit.FramingExtensions4D.Classes.CNC.NailingTable;
-using RenreVo.Revit.FramingExtensions4D.Classes.CNC.NailingPatterns.Utils;
 using RenreVo.Wpf.Extensions.EventsHandlers.WeakAction;
 using RenreVo.Revit.FramingExtensions4D.Classes.Utils;
 

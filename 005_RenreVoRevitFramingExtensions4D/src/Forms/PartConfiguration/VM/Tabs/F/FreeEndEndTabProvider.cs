@@ -1,9 +1,5 @@
-using RenreVo.CommonControls.MUI.TabControl.Base;
-using RenreVo.Revit.FramingExtensions4D.Core.Settings.Def;
-using RenreVo.Revit.FramingExtensions4D.Core.Utils;
 using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
 using System.Text;
-using Properties = RenreVo.Revit.FramingExtensions4D.Core.Properties;
 
 namespace RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.F
 {
