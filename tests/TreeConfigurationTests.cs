@@ -18,6 +18,7 @@ using Xunit;
 
 namespace RenreVo.Tests
 {
+    [Collection("FramingGlobals")]
     public class TreeConfigurationTests
     {
         static T Tab<T>(TreeWindowVM vm) => vm.TreeNodes.SelectMany(n => n.TabsProvider).OfType<T>().Single();

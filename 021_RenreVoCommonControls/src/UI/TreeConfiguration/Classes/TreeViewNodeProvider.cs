@@ -63,6 +63,24 @@ namespace RenreVo.CommonControls.UI.TreeConfiguration.Classes
             set => SetField(ref _visibilitySettings, value);
         }
 
+        /// <summary>
+        /// The node's tabs as the items of its vertical list view, set by SetVerticalListViewItems.
+        /// </summary>
+        public ObservableCollectionEx<ITreeViewTabProvider> VerticalListViewItems { get; } = new ObservableCollectionEx<ITreeViewTabProvider>();
+
+        /// <summary>
+        /// Fills the vertical list view with the node's tabs, in their order; call it once all tabs
+        /// are added.
+        /// </summary>
+        public void SetVerticalListViewItems()
+        {
+            VerticalListViewItems.Clear();
+            foreach (var tab in TabsProvider)
+            {
+                VerticalListViewItems.Add(tab);
+            }
+        }
+
         private void SetField<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
         {
             if (Equals(field, value))
