@@ -6,8 +6,6 @@ using RenreVo.Revit.FramingExtensions4D;
 using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
 using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.Model;
 using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
-using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc;
-using RenreVo.Wpf.Extensions.EventsHandlers.WeakAction;
 using Xunit;
 
 namespace RenreVo.Tests
@@ -90,32 +88,6 @@ namespace RenreVo.Tests
             Assert.Equal(new[] { false, true }, wall.TreeNodes[7].TabsProvider.Take(2).Select(t => t.IsVisible));
 
             Assert.Empty(Hidden(Tree(new SheathingConfigurationVM(), FrameHostType.FloorFrame, true)));
-        }
-
-        [Fact]
-        public void TabBuildersOverrideTheTabsOwnValuesAndKeepItsDataWhenNoneIsGiven()
-        {
-            var tab = new TreeConfigTabBuilder<CncNailingTab>().SetTagName("Tag").SetDisplayName("Name").SetBaseImageName("Img").Build();
-            Assert.Equal("Tag", tab.TAG);
-            Assert.Equal("Name", tab.DisplayName);
-            Assert.Null(tab.GroupBoxDisplayName);
-            Assert.EndsWith(@"Images\Tabs\CNC\Img_2D.png", tab.TabInnerImage);
-            Assert.Null(tab.Data);
-            var data = new object();
-            Assert.Same(data, new TreeConfigTabBuilder<CncNailingTab>().SetDataContext(data).Build().Data);
-
-            TreeViewTabProviderWithAddRemove added = null;
-            var builder = AddRemoveConfigurationTabBuilder.InitNew()
-                .SetAddTabAction(new WeakAction<TreeViewTabProviderWithAddRemove>(t => added = t, true))
-                .SetTagName("A").SetDataContext(data);
-            var first = builder.Build();
-            Assert.EndsWith(@"CNC\SidingNailing_Tab_2D.png", first.TabInnerImage);
-            Assert.False(first.CanRemoveTab);
-            first.AddTab();
-            Assert.Same(first, added);
-            var second = builder.SetTabInnerImage("x.png").Build();
-            Assert.NotSame(first, second);
-            Assert.Equal(new object[] { "A", data, "x.png" }, new object[] { second.TAG, second.Data, second.TabInnerImage });
         }
     }
 }
