@@ -13,6 +13,8 @@ using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.Services.Miter;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.ViewModel;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing3DShape;
+using RenreVo.Revit.FramingExtensions4D.Classes.FramingDimensioning.StandardDimensioning;
+using RenreVo.Revit.FramingExtensions4D.Classes.Library;
 using RenreVo.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using RenreVo.Revit.FramingExtensions4D.Classes.Mark;
 using RenreVo.Revit.FramingExtensions4D.Classes.Selection;
@@ -192,6 +194,14 @@ namespace RenreVo.Tests
             Assert.True(new LeftRightManager(0, 1).IsTopOrBottomSegmentSingleOne());
             Assert.False(new LeftRightManager(1, 1).IsTopOrBottomSegmentSingleOne());
             Assert.False(new LeftRightManager(2, 0).IsTopOrBottomSegmentSingleOne());
+        }
+
+        [Fact]
+        public void SideItemAndCatalogCaptionsComeFromTheLocalization()
+        {
+            Assert.Equal("Side Elements in View", new DimensionSideAndJoinBetweenItem { Position = DimensionElementsInViewPosition.Sides }.Name);
+            Assert.Equal("7", new DimensionSideAndJoinBetweenItem { Position = (DimensionElementsInViewPosition)7 }.Name);
+            Assert.Equal("Company Catalog Name", new CustomItems().DisplayColumnCaption);
         }
     }
 }

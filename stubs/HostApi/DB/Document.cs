@@ -23,6 +23,14 @@ namespace Autodesk.Revit.DB
 
         public bool IsModifiable { get; internal set; }
 
+        public Element GetElement(string uniqueId)
+        {
+            foreach (var element in _elements.Values)
+                if (element.UniqueId == uniqueId)
+                    return element;
+            return null;
+        }
+
         internal void CheckModifiable()
         {
             if (!IsModifiable)
