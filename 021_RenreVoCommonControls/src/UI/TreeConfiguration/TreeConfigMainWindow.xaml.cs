@@ -6,16 +6,15 @@ using RenreVo.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 namespace RenreVo.CommonControls.UI.TreeConfiguration
 {
     /// <summary>
-    /// Settings tree window: the nodes of a TreeWindowVM on the left and the chosen node's tabs in
-    /// tc. A tab shows the template whose resource key is its TAG, looked up in the window's
-    /// resources, so the template dictionaries must be merged before the window is shown.
+    /// Settings tree window over the TreeWindowVM set as its DataContext: the nodes on the left and
+    /// the chosen node's tabs in tc. A tab shows the template whose resource key is its TAG, looked
+    /// up in the window's resources, so the template dictionaries must be merged before it shows.
     /// </summary>
     public partial class TreeConfigMainWindow : Window
     {
-        public TreeConfigMainWindow(TreeWindowVM viewModel)
+        public TreeConfigMainWindow()
         {
             InitializeComponent();
-            DataContext = viewModel;
             tc.ContentTemplateSelector = new TagTemplateSelector(this);
         }
 
