@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
 using RenreVo.BimTreeCore.Models;
+using RenreVo.BimTreeCore.UI.Commands;
 using RenreVo.CommonControls.HelperClasses;
 using Xunit;
 
 namespace RenreVo.Tests
 {
+    [Collection("WinForms")]
     public class WpfPartsTests
     {
         public class Item
@@ -65,6 +69,18 @@ namespace RenreVo.Tests
             model.Close -= window;
             model.CloseView(true);
             Assert.Equal(new[] { false }, results);
+        }
+
+        [Fact]
+        public void BimModelCommandShowsOnlyTheLicenceNoticeAndCancels()
+        {
+            var data = new ExternalCommandData(new UIApplication(new UIDocument(new Document())));
+            var message = "";
+            var result = Result.Succeeded;
+            var boxes = ModalBoxes.CloseAll(() => result = new BimTreeCommand().Execute(data, ref message, new ElementSet()));
+            Assert.Equal(Result.Cancelled, result);
+            Assert.Single(boxes);
+            Assert.DoesNotContain("Exception", boxes[0]);
         }
     }
 }
