@@ -1,8 +1,11 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using RenreVo.ElementExtentions;
 using RenreVo.ElementUtils;
 using RenreVo.Geometry;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Selection;
 
 namespace RenreVo.Revit.Extentions.VB
 {

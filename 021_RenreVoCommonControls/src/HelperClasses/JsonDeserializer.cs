@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
+using Autodesk.Revit.UI;
 using MessageBox = System.Windows.MessageBox;
 using Newtonsoft.Json;
 using System.Collections.Generic;
@@ -12,6 +14,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using Newtonsoft.Json;
+using View = Autodesk.Revit.DB.View;
 
 namespace RenreVo.CommonControls.HelperClasses
 {
