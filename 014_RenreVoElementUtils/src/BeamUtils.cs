@@ -1,3 +1,4 @@
+using RenreVo.CollectionExtensions;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.DB.ExtensibleStorage;

@@ -1,8 +1,10 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using RenreVo.Common;
 using RenreVo.ElementExtentions;
 using RenreVo.ElementUtils;
 using RenreVo.Geometry;
+using RenreVo.Utilities;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Selection;

@@ -1,3 +1,4 @@
+using RenreVo.Repository;
 using RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Roof.HipValley

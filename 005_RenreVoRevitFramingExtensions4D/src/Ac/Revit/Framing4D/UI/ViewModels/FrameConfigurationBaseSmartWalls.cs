@@ -6,6 +6,7 @@ using RenreVo.ElementUtils;
 using RenreVo.Revit.FramingExtensions4D.Classes;
 using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
 using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
+using RenreVo.Revit.FramingExtensions4D.Classes.Roof.HipValley;
 using RenreVo.Revit.FramingExtensions4D.Classes.Utils;
 using Autodesk.Revit.DB;
 using ElementId = Autodesk.Revit.DB.ElementId;
