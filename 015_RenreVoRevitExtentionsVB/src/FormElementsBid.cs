@@ -1,8 +1,13 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using RenreVo.Common;
+using RenreVo.ElementExtentions;
 using RenreVo.ElementUtils;
 using RenreVo.Geometry;
+using RenreVo.Utilities;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Selection;
 
 namespace RenreVo.Revit.Extentions.VB
 {
