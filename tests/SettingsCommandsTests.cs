@@ -1,7 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
+using RenreVo.CommonControls.Services;
+using RenreVo.Revit.FramingExtensions4D.Classes.Utils;
 using RenreVo.Revit.FramingExtensions4D.Commands;
+using RenreVo.Utilities.AppDomainUtils;
 using Xunit;
 
 namespace RenreVo.Tests
@@ -17,12 +22,44 @@ namespace RenreVo.Tests
             var results = new List<Result>();
             var boxes = ModalBoxes.CloseAll(() =>
             {
-                foreach (IExternalCommand command in new IExternalCommand[] { new SmartAssembliesSettingsCommand(), new PartConfigurationCommand(), new SheathingConfigurationCommand() })
+                foreach (IExternalCommand command in new IExternalCommand[] { new SmartAssembliesSettingsCommand(), new PartConfigurationCommand(), new SheathingConfigurationCommand(), new FramingConfigurationFolderCommand() })
                     results.Add(command.Execute(data, ref message, new ElementSet()));
             });
-            Assert.Equal(new[] { Result.Cancelled, Result.Cancelled, Result.Cancelled }, results.ToArray());
-            Assert.Equal(3, boxes.Count);
+            Assert.Equal(new[] { Result.Cancelled, Result.Cancelled, Result.Cancelled, Result.Cancelled }, results.ToArray());
+            Assert.Equal(4, boxes.Count);
             Assert.All(boxes, caption => Assert.DoesNotContain("Exception", caption));
+        }
+    
+        [Fact]
+        public void FramingFoldersFollowTheSavedPathAndThePathDialogSettings()
+        {
+            // A rooted tool folder name keeps the per-user folders out of the real application data.
+            var root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var repository = Path.Combine(root, "repository");
+            ConfigAppDomain.SetValue("ApplicationData_ToolFolderName", root);
+            ConfigAppDomain.SetValue("PelreLiaRevitBidExtentionsE57.SpecialFolderForUserSpecificFiles", repository);
+            try
+            {
+                var common = ConfigurationRepositoryPathUtils.GetPathToCommonToolFolderNotChanging();
+                Assert.Equal(Path.Combine(root, "Common Settings"), common);
+                Assert.Equal(Path.Combine(common, "Framing Configurations", "Wall"), ConfigurationRepositoryPathUtils.GetPathToFramingConfigurations());
+                FramingConfigurationPathConfigUtils.SetPath(FramingConfigurationPathConfigUtils.GetPathSettingsOld(), repository);
+                Assert.Equal(repository, ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
+
+                Assert.True(ConfigurationRepositoryPathUtils.CreateDefaultConfigurationFilesLocationUserSettingsPathXml());
+                Assert.Equal(common, ConfigurePathsController.Create().SetDirectoryPath(repository).GetActiveLocation());
+                ConfigAppDomain.SetValue("ApplicationData_SubProductE57CLT", "CLT");
+                Assert.Equal(Path.Combine(common, "CLT"), ConfigurationRepositoryPathUtils.GetFramingToolsMainToolFolder());
+
+                ConfigurationRepositoryPathUtils.DeleteDefaultFramingConfigurationsFolder();
+                Assert.False(Directory.Exists(common));
+            }
+            finally
+            {
+                foreach (var key in new[] { "ApplicationData_ToolFolderName", "PelreLiaRevitBidExtentionsE57.SpecialFolderForUserSpecificFiles", "PelreLiaRevitBidExtentionsE57.FramingConfigurationsPath", "ApplicationData_SubProductE57CLT" })
+                    ConfigAppDomain.SetValue(key, null);
+                Directory.Delete(root, true);
+            }
         }
     }
 }
