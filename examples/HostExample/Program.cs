@@ -21,7 +21,7 @@ namespace HostExample
         static int Main(string[] args)
         {
             var commands = LoadableTypes()
-                .Where(t => typeof(IExternalCommand).IsAssignableFrom(t) && !t.IsAbstract).ToList();
+                .Where(IsCommand).ToList();
             var type = commands.FirstOrDefault(t => args.Length > 0 && (t.Name == args[0] || t.Name == args[0] + "Command"));
             if (type == null)
             {
@@ -87,6 +87,21 @@ namespace HostExample
             catch (System.Reflection.ReflectionTypeLoadException e)
             {
                 return e.Types.Where(t => t != null).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// A type with WPF fields fails to load when asked about; it is no command that runs here.
+        /// </summary>
+        static bool IsCommand(Type type)
+        {
+            try
+            {
+                return typeof(IExternalCommand).IsAssignableFrom(type) && !type.IsAbstract;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
             }
         }
 
