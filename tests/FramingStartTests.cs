@@ -79,11 +79,12 @@ namespace RenreVo.Tests
             var results = new List<Result>();
             var boxes = ModalBoxes.CloseAll(() =>
             {
-                results.Add(new MirrorFramingCommand().Execute(data, ref message, new ElementSet()));
-                results.Add(new ResetWallFramingToDefaultCommand().Execute(data, ref message, new ElementSet()));
+                foreach (IExternalCommand command in new IExternalCommand[] { new MirrorFramingCommand(), new ResetWallFramingToDefaultCommand(), new SmartAssembliesSettingsCommand(), new PartConfigurationCommand(), new SheathingConfigurationCommand(), new FramingConfigurationFolderCommand() })
+                    results.Add(command.Execute(data, ref message, new ElementSet()));
             });
-            Assert.Equal(new List<Result> { Result.Cancelled, Result.Cancelled }, results);
-            Assert.Equal(2, boxes.Count);
+            Assert.All(results, r => Assert.Equal(Result.Cancelled, r));
+            Assert.Equal(6, boxes.Count);
+            Assert.All(boxes, caption => Assert.DoesNotContain("Exception", caption));
             Assert.True(At(_studsA[0]).IsAlmostEqualTo(new XYZ(1, 0, 0)));
             Assert.Equal("Custom", _wallA.LookupParameter("Framing").AsString());
         }

@@ -1,11 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using RenreVo.CommonControls.Services;
 using RenreVo.Revit.FramingExtensions4D.Classes.Utils;
-using RenreVo.Revit.FramingExtensions4D.Commands;
 using RenreVo.Utilities.AppDomainUtils;
 using Xunit;
 
@@ -14,22 +10,6 @@ namespace RenreVo.Tests
     [Collection("WinForms")]
     public class SettingsCommandsTests
     {
-        [Fact]
-        public void SettingsCommandsShowOnlyTheLicenceNoticeWhenRefused()
-        {
-            var data = new ExternalCommandData(new UIApplication(new UIDocument(new Document())));
-            string message = "";
-            var results = new List<Result>();
-            var boxes = ModalBoxes.CloseAll(() =>
-            {
-                foreach (IExternalCommand command in new IExternalCommand[] { new SmartAssembliesSettingsCommand(), new PartConfigurationCommand(), new SheathingConfigurationCommand(), new FramingConfigurationFolderCommand() })
-                    results.Add(command.Execute(data, ref message, new ElementSet()));
-            });
-            Assert.Equal(new[] { Result.Cancelled, Result.Cancelled, Result.Cancelled, Result.Cancelled }, results.ToArray());
-            Assert.Equal(4, boxes.Count);
-            Assert.All(boxes, caption => Assert.DoesNotContain("Exception", caption));
-        }
-    
         [Fact]
         public void FramingFoldersFollowTheSavedPathAndThePathDialogSettings()
         {
