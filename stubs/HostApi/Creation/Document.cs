@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Creation
         {
             if (references.Size < 2)
                 throw new Autodesk.Revit.Exceptions.ArgumentException("A dimension needs at least two references.");
-            return new Dimension(_document, view, line, references, dimensionType);
+            return new Dimension(_document, view, references, dimensionType);
         }
 
         public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, StructuralType structuralType) =>

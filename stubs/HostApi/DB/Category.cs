@@ -7,11 +7,9 @@ namespace Autodesk.Revit.DB
         {
             BuiltInCategory = builtInCategory;
             Id = new ElementId((long)builtInCategory);
-            Name = builtInCategory.ToString().Replace("OST_", "");
         }
 
         public ElementId Id { get; }
-        public string Name { get; }
         public BuiltInCategory BuiltInCategory { get; }
 
         public static Category GetCategory(Document document, BuiltInCategory categoryId) => new Category(categoryId);

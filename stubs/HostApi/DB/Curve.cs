@@ -25,8 +25,4 @@ namespace Autodesk.Revit.DB
         public Reference GetEndPointReference(int index) =>
             OwnerId == null ? null : new Reference(OwnerId, GetEndPoint(index));
     }
-
-    public abstract class GeometryObject
-    {
-    }
 }

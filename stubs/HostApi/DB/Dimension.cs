@@ -3,16 +3,14 @@ namespace Autodesk.Revit.DB
 {
     public class Dimension : Element
     {
-        internal Dimension(Document document, View view, Line line, ReferenceArray references, DimensionType dimensionType) : base(document)
+        internal Dimension(Document document, View view, ReferenceArray references, DimensionType dimensionType) : base(document)
         {
             View = view;
-            Curve = line;
             References = references;
             DimensionType = dimensionType;
         }
 
         public View View { get; }
-        public Curve Curve { get; }
         public ReferenceArray References { get; }
         public DimensionType DimensionType { get; set; }
     }

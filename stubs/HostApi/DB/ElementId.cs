@@ -8,10 +8,7 @@ namespace Autodesk.Revit.DB
             Value = value;
         }
 
-        public ElementId(int value) : this((long)value) { }
-
         public long Value { get; }
-        public int IntegerValue => (int)Value;
 
         public static ElementId InvalidElementId => new ElementId(-1);
 

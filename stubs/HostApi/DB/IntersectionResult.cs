@@ -1,15 +1,13 @@
-// Stand-in for the CAD host's API: the point a projection or intersection finds, with its distance.
+// Stand-in for the CAD host's API: the point a projection or intersection finds.
 namespace Autodesk.Revit.DB
 {
     public class IntersectionResult
     {
-        internal IntersectionResult(XYZ point, double distance)
+        internal IntersectionResult(XYZ point)
         {
             XYZPoint = point;
-            Distance = distance;
         }
 
         public XYZ XYZPoint { get; }
-        public double Distance { get; }
     }
 }

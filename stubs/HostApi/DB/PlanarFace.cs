@@ -28,7 +28,7 @@ namespace Autodesk.Revit.DB
             if (u < -tolerance || u > _width + tolerance || v < -tolerance || v > _height + tolerance)
                 return null;
             var projected = Origin + XVector * u + YVector * v;
-            return new IntersectionResult(projected, projected.DistanceTo(point));
+            return new IntersectionResult(projected);
         }
     }
 }

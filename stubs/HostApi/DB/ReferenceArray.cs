@@ -9,9 +9,7 @@ namespace Autodesk.Revit.DB
         readonly List<Reference> _items = new List<Reference>();
 
         public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
 
-        public Reference get_Item(int index) => _items[index];
         public void Append(Reference reference) => _items.Add(reference);
 
         public IEnumerator<Reference> GetEnumerator() => _items.GetEnumerator();

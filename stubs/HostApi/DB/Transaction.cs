@@ -8,10 +8,7 @@ namespace Autodesk.Revit.DB
         public Transaction(Document document, string name)
         {
             _document = document;
-            Name = name;
         }
-
-        public string Name { get; }
 
         public TransactionStatus Start()
         {

@@ -25,8 +25,6 @@ namespace Autodesk.Revit.DB
         public static XYZ BasisY => new XYZ(0, 1, 0);
         public static XYZ BasisZ => new XYZ(0, 0, 1);
 
-        public double this[int index] => index == 0 ? X : index == 1 ? Y : Z;
-
         public XYZ Add(XYZ other) => new XYZ(X + other.X, Y + other.Y, Z + other.Z);
         public XYZ Subtract(XYZ other) => new XYZ(X - other.X, Y - other.Y, Z - other.Z);
         public XYZ Multiply(double value) => new XYZ(X * value, Y * value, Z * value);
@@ -37,17 +35,10 @@ namespace Autodesk.Revit.DB
             new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
         public double GetLength() => Math.Sqrt(DotProduct(this));
         public double DistanceTo(XYZ other) => Subtract(other).GetLength();
-        public bool IsZeroLength() => GetLength() < Tolerance;
-        public bool IsUnitLength() => Math.Abs(GetLength() - 1) < Tolerance;
         public XYZ Normalize()
         {
             double length = GetLength();
             return length < Tolerance ? Zero : Divide(length);
-        }
-        public double AngleTo(XYZ other)
-        {
-            double cos = Normalize().DotProduct(other.Normalize());
-            return Math.Acos(Math.Max(-1, Math.Min(1, cos)));
         }
         public bool IsAlmostEqualTo(XYZ other) => IsAlmostEqualTo(other, Tolerance);
         public bool IsAlmostEqualTo(XYZ other, double tolerance) => DistanceTo(other) <= tolerance;

@@ -8,15 +8,13 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     {
         static readonly Dictionary<Guid, Schema> Registered = new Dictionary<Guid, Schema>();
 
-        internal Schema(Guid guid, string schemaName, IEnumerable<string> fieldNames)
+        internal Schema(Guid guid, IEnumerable<string> fieldNames)
         {
             GUID = guid;
-            SchemaName = schemaName;
             FieldNames = new HashSet<string>(fieldNames);
         }
 
         public Guid GUID { get; }
-        public string SchemaName { get; }
         internal HashSet<string> FieldNames { get; }
 
         public static Schema Lookup(Guid guid) => Registered.TryGetValue(guid, out var schema) ? schema : null;

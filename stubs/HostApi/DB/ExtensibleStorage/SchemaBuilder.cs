@@ -8,7 +8,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     {
         readonly Guid _guid;
         readonly List<string> _fieldNames = new List<string>();
-        string _schemaName;
 
         public SchemaBuilder(Guid guid)
         {
@@ -19,12 +18,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public SchemaBuilder SetWriteAccessLevel(AccessLevel accessLevel) => this;
         public SchemaBuilder SetVendorId(string vendorId) => this;
         public SchemaBuilder SetDocumentation(string documentation) => this;
-
-        public SchemaBuilder SetSchemaName(string schemaName)
-        {
-            _schemaName = schemaName;
-            return this;
-        }
+        public SchemaBuilder SetSchemaName(string schemaName) => this;
 
         public FieldBuilder AddMapField(string fieldName, Type keyType, Type valueType)
         {
@@ -34,7 +28,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         public Schema Finish()
         {
-            var schema = new Schema(_guid, _schemaName, _fieldNames);
+            var schema = new Schema(_guid, _fieldNames);
             Schema.Register(schema);
             return schema;
         }
