@@ -3,8 +3,4 @@ namespace RenreVo.GeometryAnalyzer.Models
     public class CutInfo
     {
     }
-
-    public class FaceInfo
-    {
-    }
 }

@@ -1,0 +1,6 @@
+namespace RenreVo.GeometryAnalyzer.Models
+{
+    public class FaceInfo
+    {
+    }
+}
