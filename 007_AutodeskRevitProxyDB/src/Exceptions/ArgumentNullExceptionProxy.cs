@@ -15,9 +15,6 @@ namespace Autodesk.Revit.Proxy.Exceptions
 		internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string argName, string message)
 			: base(argName, message + " In " + functionId + ".")
 		{
-			FunctionId = functionId;
 		}
-
-		internal FunctionIdProxy FunctionId { get; }
 	}
 }
