@@ -1,23 +1,8 @@
-// Stand-in for Microsoft.Xaml.Behaviors: fires when the element raises the event named EventName.
-using System;
-using System.Reflection;
-
+// Stand-in for Microsoft.Xaml.Behaviors: a trigger on the element's event named EventName; the suite's XAML gives it no actions.
 namespace Microsoft.Xaml.Behaviors
 {
-    public class EventTrigger : TriggerBase
+    public class EventTrigger
     {
         public string EventName { get; set; } = "Loaded";
-
-        protected override void OnAttached()
-        {
-            var eventInfo = AssociatedObject.GetType().GetEvent(EventName);
-            eventInfo.AddEventHandler(AssociatedObject, Delegate.CreateDelegate(eventInfo.EventHandlerType, this,
-                typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic)));
-        }
-
-        void OnEvent(object sender, EventArgs e)
-        {
-            InvokeActions(e);
-        }
     }
 }

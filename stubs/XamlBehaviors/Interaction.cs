@@ -13,7 +13,7 @@ namespace Microsoft.Xaml.Behaviors
             var triggers = (TriggerCollection)obj.GetValue(ShadowTriggersProperty);
             if (triggers == null)
             {
-                triggers = new TriggerCollection(obj);
+                triggers = new TriggerCollection();
                 obj.SetValue(ShadowTriggersProperty, triggers);
             }
             return triggers;

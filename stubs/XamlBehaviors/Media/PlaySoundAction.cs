@@ -1,19 +1,7 @@
-// Stand-in for Microsoft.Xaml.Behaviors: plays the wave file at Source when its trigger fires.
-using System;
-using System.Media;
-
+// Stand-in for Microsoft.Xaml.Behaviors: the sound action, constructed only by Preloader.Load so that this library is loaded early.
 namespace Microsoft.Xaml.Behaviors.Media
 {
-    public class PlaySoundAction : TriggerAction
+    public class PlaySoundAction
     {
-        public Uri Source { get; set; }
-
-        public override void Invoke(object parameter)
-        {
-            if (Source == null)
-                return;
-            using (var player = new SoundPlayer(Source.IsAbsoluteUri ? Source.LocalPath : Source.OriginalString))
-                player.Play();
-        }
     }
 }
