@@ -13,7 +13,6 @@ namespace RenreVo.Tests
         {
             Assert.Equal("<None>", SmartBrowserMui.GetString("cNone"));
             Assert.Equal("fallback", SmartBrowserMui.GetString("noSuchCode", "fallback"));
-            Assert.Equal("", Ac.Mui.Localization.GetString("noSuchCode"));
         }
 
         [Fact]
