@@ -1,4 +1,4 @@
-// Stand-in for the licence runtime (Sp.Agent): its stores hold no licence, so nothing can be acquired.
+// Stand-in for the licence runtime (Sp.Agent): it holds no licence, so nothing can be acquired.
 using System;
 using System.Collections.Generic;
 using Sp.Agent.Execution;
@@ -13,14 +13,11 @@ namespace Sp.Agent
 
     public class AgentConfiguration
     {
-        internal ISet<string> LicensedFeatures { get; private set; }
-
         /// <summary>
-        /// Creates the (empty) licence store on first use; no key or setting ever adds to it.
+        /// This runtime keeps no licence store, so there is nothing to set up; no key or setting adds one.
         /// </summary>
         public void VerifyStoresInitialized()
         {
-            LicensedFeatures ??= new HashSet<string>();
         }
     }
 
