@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
+using RenreVo.BimTreeCore.Models;
 using RenreVo.BimTreeCore.UI.Commands;
 using RenreVo.CommonControls.HelperClasses;
 using Xunit;
@@ -54,6 +55,20 @@ namespace RenreVo.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void ViewModelAllowsClosingAndHandsTheResultOnlyToTheWindowStillListening()
+        {
+            var model = new BimRepresenterModel(null);
+            var results = new List<bool>();
+            Action<bool> window = results.Add;
+            model.Close += window;
+            Assert.True(model.CanClose(null));
+            model.CloseView(false);
+            model.Close -= window;
+            model.CloseView(true);
+            Assert.Equal(new[] { false }, results);
         }
 
         [Fact]
