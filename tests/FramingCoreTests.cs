@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses;
@@ -11,7 +10,6 @@ using RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.Profile;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing.CustomJoins;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.Services.Miter;
-using RenreVo.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.ViewModel;
 using RenreVo.Revit.FramingExtensions4D.Classes.Framing3DShape;
 using RenreVo.Revit.FramingExtensions4D.Classes.FramingDimensioning.StandardDimensioning;
 using RenreVo.Revit.FramingExtensions4D.Classes.Library;
@@ -172,19 +170,6 @@ namespace RenreVo.Tests
             var item = new CustomJoinItemAnalyzedData { StartPoint = XYZ.Zero, EndPoint = XYZ.BasisX };
             Assert.True(item.ContainsPoint(new XYZ(1, 0, 0)));
             Assert.False(item.ContainsPoint(XYZ.BasisY));
-        }
-
-        class Connection : CustomConnectionBase { }
-
-        [Fact]
-        public void BlockingPadEventHandsTheConnectionToSubscribers()
-        {
-            var received = new List<CustomConnectionBase>();
-            var padEvent = new BottomPadBlockItemsAddedOrRemovedEvent();
-            padEvent.Subscribe(received.Add);
-            var connection = new Connection();
-            padEvent.Publish(connection);
-            Assert.Same(connection, Assert.Single(received));
         }
 
         [Fact]

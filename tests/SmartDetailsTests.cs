@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Autodesk.Revit.DB;
 using RenreVo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
 using RenreVo.Revit.InsertExtensions.Model;
@@ -11,6 +12,15 @@ namespace RenreVo.Tests
 {
     public class SmartDetailsTests
     {
+        // Searches the host's own document: every other element placed along a curve, as it stands.
+        class DocumentElementSearcher : IElementSearcher
+        {
+            public IEnumerable<Tuple<Element, Transform>> FindElementsAround(Element hostElement) =>
+                new FilteredElementCollector(hostElement.Document)
+                    .Where(e => e.Id != hostElement.Id && e.Location is LocationCurve)
+                    .Select(e => Tuple.Create(e, Transform.Identity));
+        }
+
         class Finder : CachedIntersectionFinder
         {
             public Finder(Element host) : base(new ElementHost(host), new SDRule(), new DocumentElementSearcher()) { }

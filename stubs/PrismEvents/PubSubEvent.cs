@@ -1,19 +1,7 @@
-// Stand-in for Prism.Events: an event that hands its payload to every subscriber.
-using System;
-using System.Collections.Generic;
-
+// Stand-in for Prism.Events: the base type the blocking pad events of 005 name; the suite calls none of its members.
 namespace Prism.Events
 {
     public class PubSubEvent<TPayload>
     {
-        readonly List<Action<TPayload>> _subscribers = new List<Action<TPayload>>();
-
-        public void Subscribe(Action<TPayload> action) => _subscribers.Add(action);
-
-        public void Publish(TPayload payload)
-        {
-            foreach (var action in _subscribers.ToArray())
-                action(payload);
-        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RenreVo.CommonControls.UI.TreeConfiguration.Classes;
@@ -28,7 +29,7 @@ namespace RenreVo.CommonControls.UI.TreeConfiguration
             var node = e.NewValue as TreeViewNodeProvider;
             NodeData = node?.Data;
             tc.ItemsSource = node?.TabsProvider;
-            tc.SelectedIndex = 0;
+            tc.SelectedItem = node?.TabsProvider.FirstOrDefault(tab => tab.IsVisible);
         }
 
         private void OnOk(object sender, RoutedEventArgs e)
