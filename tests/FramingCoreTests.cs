@@ -65,8 +65,8 @@ namespace RenreVo.Tests
             setter.NextIsPerpendicularSetCurrent(d, down);
             Assert.True(a.IsEndLeft && !a.IsTConnectionStart);
             Assert.True(b.IsTConnectionStart && !b.IsEndLeft);
-            Assert.True(c.IsTConnectionEnd && !c.IsEndRight);
-            Assert.True(d.IsEndRight && !d.IsTConnectionEnd);
+            Assert.True(c.IsEndRight && !c.IsTConnectionEnd);
+            Assert.True(d.IsTConnectionEnd && !d.IsEndRight);
         }
 
         [Fact]

@@ -1,8 +1,11 @@
+using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Autodesk.Revit;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Analysis;
 using Autodesk.Revit.Proxy.DB.Fabrication;
+using Autodesk.Revit.Proxy.DB.Mechanical;
 using Autodesk.Revit.Proxy.Exceptions;
 using Xunit;
 
@@ -14,6 +17,19 @@ namespace RenreVo.Tests
         class OwningRodInfoProxy : FabricationRodInfoProxy
         {
             internal OwningRodInfoProxy(FabricationRodInfo* owned) { m_pOwnedObject = owned; }
+        }
+
+        class OwningZoneEquipmentDataProxy : ZoneEquipmentDataProxy
+        {
+            internal OwningZoneEquipmentDataProxy(ZoneEquipmentData* owned) { m_pOwnedObject = owned; }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static ZoneEquipmentData* DropOwningZoneEquipmentDataProxy()
+        {
+            ZoneEquipmentData* p = Module1.New<ZoneEquipmentData>();
+            new OwningZoneEquipmentDataProxy(p);
+            return p;
         }
 
         [Fact]
@@ -68,6 +84,15 @@ namespace RenreVo.Tests
             Assert.True(kept.getNativeObjectAsFabricationPartRouteEnd() == null);
             Module1.Free(pHanded);
             Module1.Free(pKept);
+        }
+
+        [Fact]
+        public void DroppedZoneEquipmentDataProxyFreesItsOwnedDataWhenFinalized()
+        {
+            ZoneEquipmentData* p = DropOwningZoneEquipmentDataProxy();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.False(Module1.IsAllocated(p));
         }
 
         [Fact]

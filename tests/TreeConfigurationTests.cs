@@ -82,6 +82,7 @@ namespace RenreVo.Tests
             Assert.Equal(("Horizontal Nailer", "HorizontalNailerWallFrame"), (batten.Nogging.DisplayName, batten.CommonSettings.PreviewResourceImage));
             Assert.Equal("BattenDoorFraming_King_Studs", batten.GetPreviewImage("DoorFraming", StudType.KingStud));
             Assert.Equal("FloorWindowFraming_Sill", floor.GetPreviewImage("WindowFraming", StudType.SillStud));
+            Assert.Equal("FloorWindowFraming", floor.GetPreviewImage("WindowFraming", StudType.VerticalStud));
         }
 
         [Fact]

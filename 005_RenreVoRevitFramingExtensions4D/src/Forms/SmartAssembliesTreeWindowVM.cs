@@ -94,10 +94,10 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
 
             }
 
-            // These changes go to VisibilityMainElement's own handler rather than to this window's
+            // These changes go to VisibilityMainElement's own handler and to this window's
             // SettingsChangeed.
             _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
-            _sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
+            _sas.VisibilityMainElement.PropertyChanged += SettingsChangeed;
             _sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
 
             // Only the entries present now are subscribed. Entries added to Priority later raise

@@ -29,7 +29,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
 
         public TreeNodeInfoVM WindowFraming { get; set; } = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming")
             , "pack://application:,,,/RenreVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png"
-            , "WindowFraming", "pack://application:,,,/RenreVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png");
+            , "WindowFraming", "WindowFraming");
 
         public TreeNodeInfoVM DoorFraming { get; set; } = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionDoorFraming")
             , "pack://application:,,,/RenreVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Door_Framing.png", "DoorFraming", "DoorFraming");

@@ -15,6 +15,11 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 
 		protected unsafe global::ZoneEquipmentData* m_pOwnedObject;
 
+		~ZoneEquipmentDataProxy()
+		{
+			ReleaseOnFinalize();
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(disposing: true);

@@ -43,9 +43,9 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils
         {
             if (setLeftRightInPerpendicularJoins)
             {
-                // The test is negated here. A pitch that is not 90 degrees marks a right end, and
-                // a 90-degree pitch marks a T-connection end.
-                if (!MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
+                // When the next pitch counts as 90 degrees, the current segment gets a right end.
+                // Otherwise it ends in a T-connection.
+                if (MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
                 {
                     current.IsEndRight = true;
                 }

@@ -75,11 +75,11 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
 
         private List<ElementAndIdAndName> GetPointBasedTypes(SelectCategory selectedCategory)
         {
-            // Default rule keeps curve-based families; the two checks below may replace it, and
+            // Default rule keeps work-plane-based families; the two checks below may replace it, and
             // fitting categories win because that check runs last.
             var categoryElementsValid = SmartDetailsCacheController.GetNonFilteredElementsByCategory(DetailSettings.doc, selectedCategory.ToBuiltinCategories(), true);
             System.Func<ElementAndIdAndName, bool> function = fs => (fs.Elem as Autodesk.Revit.DB.FamilySymbol)?.Family?.FamilyPlacementType ==
-            Autodesk.Revit.DB.FamilyPlacementType.CurveBased;
+            Autodesk.Revit.DB.FamilyPlacementType.WorkPlaneBased;
 
             List<ElementAndIdAndName> lisCategoryElementsValid = new List<ElementAndIdAndName>()
                 {

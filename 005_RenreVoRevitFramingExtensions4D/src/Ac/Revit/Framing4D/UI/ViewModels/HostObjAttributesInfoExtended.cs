@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -41,14 +42,23 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
             FrameHostType = frameHostType;
 
             // Revit draws the preview at 256x256, and WPF then scales it down to 32x32. When there
-            // is no preview image, PreviewImage stays null.
+            // is no preview image, PreviewImage stays null. The GDI handle and the bitmap are freed
+            // once the copy is made.
             var previewImage = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
             if (previewImage != null)
+            {
+                var hBitmap = previewImage.GetHbitmap();
                 PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(
-                    previewImage.GetHbitmap(), 
+                    hBitmap, 
                     System.IntPtr.Zero, 
                     Int32Rect.Empty, 
                     BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                DeleteObject(hBitmap);
+                previewImage.Dispose();
+            }
         }
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(System.IntPtr hObject);
     }
 }
