@@ -6,14 +6,11 @@ using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.UI;
 using MessageBox = System.Windows.MessageBox;
 using Newtonsoft.Json;
-using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using System.IO;
 using System.Net;
 using System.Text;
-using Newtonsoft.Json;
 using View = Autodesk.Revit.DB.View;
 
 namespace RenreVo.CommonControls.HelperClasses
