@@ -12,7 +12,7 @@ public class MirrorFrames
     /// </summary>
     public static Result PromptToMirrorFrame(UIDocument uiDoc)
     {
-        List<WallAndFrames> hosts = FramedHostObjectSelectionManager.GetHostsAndFramesFromStudOrHost(uiDoc.Document, uiDoc, "", true, false, false, false, false, true, (List<Element>)null);
+        List<WallAndFrames> hosts = FramedHostObjectSelectionManager.GetHostsAndFramesFromStudOrHost(uiDoc.Document, uiDoc, "", true, false, false, false, false, true, null);
         var mirror = new MirrorFramesManager(uiDoc.Document);
         mirror.MirrorFrames(hosts);
         // Success is returned whenever selection and mirroring finish without throwing, regardless

@@ -10,7 +10,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils
             // plate miter flag is off. For example, isertRidges=false with miter=true gives the
             // empty setter, and isertRidges=true always gives the standard one.
             return !isertRidges && (miter || !applyMitterOffToWallToolMitterTopBottomPlates)
-                ? (ILeftRightSetter)new EmptyLeftRightSetter()
+                ? new EmptyLeftRightSetter()
                 : new StandartLeftRightSetter(bottom, rotateBySlope, bottomToTopDirection);
         }
     }

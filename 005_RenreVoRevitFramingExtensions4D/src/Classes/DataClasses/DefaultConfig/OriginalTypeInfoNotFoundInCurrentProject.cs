@@ -56,9 +56,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
         }
         public bool IsEqaulTo(OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo)
         {
-            // The object cast forces a reference null check, bypassing any == operator
-            // SerializedType may define.
-            if ((object)commonTypeInfo == null)
+            if (commonTypeInfo == null)
                 return false;
 
             return (commonTypeInfo.TypeName == TypeName
