@@ -95,27 +95,23 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils {
       {
          // Configurations are grouped under the configuration prefix subfolder, not stored
          // directly in "Framing Configurations".
-         string path = System.IO.Path.Combine(GetPathToFramingConfigurationsMainFolder(), GLOBAL_PARAMETERS.CONF_PREFIX);
-         return path;
+         return System.IO.Path.Combine(GetPathToFramingConfigurationsMainFolder(), GLOBAL_PARAMETERS.CONF_PREFIX);
       }
 
       private static string GetPathToFramingConfigurationsMainFolder()
       {
-         var path = System.IO.Path.Combine(GetPathToCommonToolFolder(), "Framing Configurations");
-         return path;
+         return System.IO.Path.Combine(GetPathToCommonToolFolder(), "Framing Configurations");
       }
       public static string GetPathToShopDrawingConfigurationsMainFolder()
       {
          // The folder name repeats by design of the layout: shop drawings and dimensioning are
          // sibling subfolders of the shared "Shop Drawing Configurations" folder.
-         string result = System.IO.Path.Combine(GetPathToCommonToolFolder(), "Shop Drawing Configurations", "Shop Drawing Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
-         return result;
+         return System.IO.Path.Combine(GetPathToCommonToolFolder(), "Shop Drawing Configurations", "Shop Drawing Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
       }
 
       public static string GetPathToFrameDimensioningConfigurationsMainFolder()
       {
-         var path = System.IO.Path.Combine(GetPathToCommonToolFolder(), "Shop Drawing Configurations", "Dimensioning Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
-         return path;
+         return System.IO.Path.Combine(GetPathToCommonToolFolder(), "Shop Drawing Configurations", "Dimensioning Configurations", GLOBAL_PARAMETERS.CONF_PREFIX);
       }
 
       public static string GetOrCreatePathToSelectionFiltersConfigurations()

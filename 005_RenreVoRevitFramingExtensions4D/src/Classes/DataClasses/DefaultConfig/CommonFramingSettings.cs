@@ -32,9 +32,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
         }
         public static CommonFramingSettings GetConfig()
         {
-            var config = new CommonFramingSettings();
-
-            return config;
+            return new CommonFramingSettings();
         }
         [System.Xml.Serialization.XmlIgnore]
 
