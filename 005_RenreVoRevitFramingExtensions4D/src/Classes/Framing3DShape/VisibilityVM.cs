@@ -14,7 +14,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Framing3DShape
         bool _back;
         bool _front = true;
         bool _side = true;
-        bool _isMainGeomentryFrontEnabled = true;
+        bool _isMainGeomentryFrontReadOnly = true;
 
         public VisibilityVM()
         {
@@ -70,16 +70,15 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Framing3DShape
         }
 
         /// <summary>
-        /// The name says read-only, but the stored field starts true and is named enabled. Keep the
-        /// XAML binding in line with what the rule below sets.
+        /// Starts true. Keep the XAML binding in line with what the rule below sets.
         /// </summary>
         [XmlIgnore]
         public bool IsMainGeomentryFrontReadOnly
         {
-            get => _isMainGeomentryFrontEnabled;
+            get => _isMainGeomentryFrontReadOnly;
             set
             {
-                _isMainGeomentryFrontEnabled = value;
+                _isMainGeomentryFrontReadOnly = value;
                 OnPropertyChanged(nameof(IsMainGeomentryFrontReadOnly));
             }
         }

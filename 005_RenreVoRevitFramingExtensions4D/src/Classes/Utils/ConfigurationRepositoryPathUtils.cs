@@ -16,25 +16,25 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils {
          // when that setting is absent.
          configDirectoryPath = configDirectoryPath ?? RenreVo.Utilities.AppDomainUtils.ConfigAppDomain.GetValue("PelreLiaRevitBidExtentionsE57.SpecialFolderForUserSpecificFiles", "");
          var customDirectory = GetPathToCommonToolFolderNotChanging();
-         var createdWindow = new ConfigurePathsShower()
+         var settings = new ConfigurePathsShower()
               .SetRepositoryDirectory(configDirectoryPath)
               .SetInitialPersonalPath(customDirectory)
               .CreateDockSettingsProvider()
               .Load();
          // True when the loaded settings hold at least one configuration. The window is never
          // shown here.
-         return createdWindow.Configs.Count > 0;
+         return settings.Configs.Count > 0;
       }
       public static bool ConfigurePath(string formTitle, string formSubtitle = null, string configDirectoryPath = null)
       {
          configDirectoryPath = configDirectoryPath ?? RenreVo.Utilities.AppDomainUtils.ConfigAppDomain.GetValue("PelreLiaRevitBidExtentionsE57.SpecialFolderForUserSpecificFiles", "");
          var customDirectory = GetPathToCommonToolFolderNotChanging();
-         var createdWindow = new ConfigurePathsShower().SetTitle(formTitle)
+         var confirmed = new ConfigurePathsShower().SetTitle(formTitle)
               .SetMainOuterGroupBoxHeader(formSubtitle ?? Localization.GetString("labelSelectWhereToStoreFramingConfigFiles"))
               .SetRepositoryDirectory(configDirectoryPath)
               .SetInitialPersonalPath(customDirectory)
               .ShowDialog();
-         if(createdWindow) {
+         if(confirmed) {
             var pathToSave = ConfigurePathsController.Create().SetDirectoryPath(configDirectoryPath).GetActiveLocation();
             if(InputOutputUtilities.DirectoryExists(pathToSave)) {
                // The chosen location is saved only when the active location exists on disk. The
@@ -43,7 +43,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Classes.Utils {
                RenreVo.Utilities.AppDomainUtils.ConfigAppDomain.SetValue("PelreLiaRevitBidExtentionsE57.SpecialFolderForUserSpecificFiles.Window", toolSpecialSettingsFolder);
             }
          }
-         return createdWindow;
+         return confirmed;
       }
 
       public static string GetPathToCommonToolFolderNotChanging()
