@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RenreVo.Revit.FramingExtensions4D.Classes.Selection;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
 namespace RenreVo.Revit.FramingExtensions4D.Classes.Mirror;
