@@ -82,7 +82,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
         public TreeNodesInfoVM(FrameHostType ft, Autodesk.Revit.DB.Structure.StructuralMaterialType mt = Autodesk.Revit.DB.Structure.StructuralMaterialType.Wood) : this()
         {
             Ft = ft;
-            if (ft != 0)
+            if (ft != FrameHostType.WallFrame)
             {
                 if (ft == FrameHostType.RoofFrame)
                 {
@@ -111,7 +111,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
             // afterwards. It replaces the "Floor"- or "Roof"-prefixed key that GetFloorInfo or
             // GetRoofInfo put there.
             Nogging2.PreviewResourceImage = "Bridging";
-            if (ft != 0)
+            if (ft != FrameHostType.WallFrame)
             {
                 // The enum name doubles as the image folder name. For example,
                 // FrameHostType.RoofFrame gives "...\\Tree\\RoofFrame\\Noging.png", the same
@@ -396,7 +396,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
             logInfo.CommonSettings.PreviewResourceImage = "SidingWallFrame";
             logInfo.Nogging.DisplayName = FramingLocalizationUtils.GetString("enumFrameLayerTypeSiding", "Horizontal Siding");
             logInfo.VerticalNogging.DisplayName = FramingLocalizationUtils.GetString("globalCaptionVerticalSiding");
-            if (ft != 0)
+            if (ft != FrameHostType.WallFrame)
             {
                 // For example, RoofFrame gives "...\\Tree\\Roof_Flooring\\Common_Settings.png";
                 // every other non-zero host gives "Floor_Flooring".
@@ -538,7 +538,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
             sidingInfo.VConnection.PreviewResourceImage = "BattenOpeningFrame";
             // A non-zero host uses the "<Floor|Roof>_Batten" icon folders and hides Nogging2. The
             // vertical nogging icon comes from "<Floor|Roof>Frame" instead.
-            if (ft != 0)
+            if (ft != FrameHostType.WallFrame)
             {
                 string fileSufix = "Floor";
                 if (ft == FrameHostType.RoofFrame)
@@ -874,7 +874,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                 // Wood gets "Floor" for every non-zero host, including roof, so roof wood previews
                 // use the floor keys.
                 case ConfigurationType.Wood:
-                    if (Ft != 0)
+                    if (Ft != FrameHostType.WallFrame)
                     {
                         text = "Floor";
                     }
