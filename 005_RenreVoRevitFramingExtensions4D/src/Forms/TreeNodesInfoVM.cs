@@ -855,20 +855,20 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
         {
             // Configuration types not listed below keep an empty prefix and get the plain key, for
             // example "WindowFraming_Header".
-            string text = "";
+            string prefix = "";
             switch (Ct)
             {
                 case ConfigurationType.VerticalSiding:
-                    text = "VerticalSiding";
+                    prefix = "VerticalSiding";
                     break;
 
                 case ConfigurationType.WoodLog:
                 case ConfigurationType.Siding:
-                    text = "Log";
+                    prefix = "Log";
                     break;
 
                 case ConfigurationType.Batting:
-                    text = "Batten";
+                    prefix = "Batten";
                     break;
 
                 // Wood gets "Floor" for every non-zero host, including roof, so roof wood previews
@@ -876,7 +876,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                 case ConfigurationType.Wood:
                     if (Ft != FrameHostType.WallFrame)
                     {
-                        text = "Floor";
+                        prefix = "Floor";
                     }
                     break;
             }
@@ -890,29 +890,29 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case Classes.Mark.StudType.KingStud:
-                                return text + "WindowFraming_King_Studs";
+                                return prefix + "WindowFraming_King_Studs";
 
                             case Classes.Mark.StudType.SillStud:
-                                return text + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
 
                             case Classes.Mark.StudType.TrimmerStud:
-                                return text + "WindowFraming_Trimmer_Studs";
+                                return prefix + "WindowFraming_Trimmer_Studs";
 
                             case Classes.Mark.StudType.TopTrimmerStud:
-                                return text + "WindowFraming_Top_Trimmer_Studs";
+                                return prefix + "WindowFraming_Top_Trimmer_Studs";
 
                             case Classes.Mark.StudType.BottomCripleStud:
-                                return text + "WindowFraming_Bottom_Cripple_Studs";
+                                return prefix + "WindowFraming_Bottom_Cripple_Studs";
 
                             case Classes.Mark.StudType.TopCrippleStud:
-                                return text + "WindowFraming_Top_Cripple_Studs";
+                                return prefix + "WindowFraming_Top_Cripple_Studs";
 
                             case Classes.Mark.StudType.BottomTrimmerStud:
-                                return text + "WindowFraming_Bottom_Trimmer_Studs";
+                                return prefix + "WindowFraming_Bottom_Trimmer_Studs";
 
                             case Classes.Mark.StudType.HeaderStud:
                             case Classes.Mark.StudType.TopSupportHeaderStud:
-                                return text + "WindowFraming_Header";
+                                return prefix + "WindowFraming_Header";
                         }
                         // A stud type without a window-specific key falls back to the node's
                         // stored preview rather than a composed key.
@@ -922,25 +922,25 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case Classes.Mark.StudType.KingStud:
-                                return text + "DoorFraming_King_Studs";
+                                return prefix + "DoorFraming_King_Studs";
 
                             // Door sills share the window sill key; there is no "DoorFraming_Sill"
                             // key.
                             case Classes.Mark.StudType.SillStud:
-                                return text + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
 
                             case Classes.Mark.StudType.TrimmerStud:
-                                return text + "DoorFraming_Trimmer_Studs";
+                                return prefix + "DoorFraming_Trimmer_Studs";
 
                             case Classes.Mark.StudType.TopTrimmerStud:
-                                return text + "DoorFraming_Top_Trimmer_Studs";
+                                return prefix + "DoorFraming_Top_Trimmer_Studs";
 
                             case Classes.Mark.StudType.TopCrippleStud:
-                                return text + "DoorFraming_Top_Cripple_Studs";
+                                return prefix + "DoorFraming_Top_Cripple_Studs";
 
                             case Classes.Mark.StudType.HeaderStud:
                             case Classes.Mark.StudType.TopSupportHeaderStud:
-                                return text + "DoorFraming_Header";
+                                return prefix + "DoorFraming_Header";
                         }
                         // A stud type without a door-specific key, including bottom cripple and
                         // bottom trimmer, falls back to the stored door preview.
@@ -950,7 +950,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case Classes.Mark.StudType.TopStud:
-                                return text + "WallFraming_Top_Plate";
+                                return prefix + "WallFraming_Top_Plate";
 
                             case Classes.Mark.StudType.BottomStud:
                                 // For bottom plates, the tag chooses between the cut, not-cut and
@@ -959,24 +959,24 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                                 switch (tag)
                                 {
                                     case "Bottom_Plate_Cut":
-                                        return text + "WallFraming_Bottom_Plate_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate_Cut";
 
                                     case "Bottom_Plate__Not_Cut":
-                                        return text + "WallFraming_Bottom_Plate__Not_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate__Not_Cut";
 
                                     default:
-                                        return text + "WallFraming_Bottom_Plate";
+                                        return prefix + "WallFraming_Bottom_Plate";
                                 }
 
                             // Nogging studs use the tag itself as the key suffix. For example,
                             // "Log" plus "Nogging" gives "LogNogging".
                             case Classes.Mark.StudType.NoggingStud:
-                                return text + tag;
+                                return prefix + tag;
 
                             case Classes.Mark.StudType.VerticalStud:
-                                return text + "WallFraming_Vertical_Stud";
+                                return prefix + "WallFraming_Vertical_Stud";
                         }
-                        return text + "OpeningFrame";
+                        return prefix + "OpeningFrame";
                 }
             }
             catch
@@ -1048,14 +1048,14 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                                             // A failure anywhere in the nested loop stops the rest
                                             // of this double tab's nested items; the outer item
                                             // loop continues.
-                                            foreach (Forms.RP.RuleParameterExtended save in doubleTab.RuleParameters)
+                                            foreach (Forms.RP.RuleParameterExtended parameter in doubleTab.RuleParameters)
                                             {
-                                                if (!(save.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> obj))
+                                                if (!(parameter.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> nestedProviders))
                                                 {
                                                     continue;
                                                 }
 
-                                                foreach (IRuleParameterExtendedProvider item2 in obj)
+                                                foreach (IRuleParameterExtendedProvider item2 in nestedProviders)
                                                 {
                                                     // The nested filter excludes only custom header-sill
                                                     // and custom-name items. Joined trimmer items are
