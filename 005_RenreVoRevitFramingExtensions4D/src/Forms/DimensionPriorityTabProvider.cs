@@ -37,8 +37,7 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
                     var findPriorityVM = settings.DimesnionPrioritys.Priority.Find(x => x.IsSelected);
                     if (findPriorityVM != null)
                     {
-                        var red = findPriorityVM.Item;
-                        switch (red)
+                        switch (findPriorityVM.Item)
                         {
 
                             // Both hosted-element kinds share one image.
