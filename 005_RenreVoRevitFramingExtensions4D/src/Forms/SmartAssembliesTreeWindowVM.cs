@@ -109,14 +109,14 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms
             _sas.DimesnionPrioritys.NotePositioningSettings.PropertyChanged += SettingsChangeed;
             // Builds the tree and ends with one refresh, so the images match the settings before
             // any change is raised.
-            TestInit();
+            InitTabs();
         }
 
         /// <summary>
         /// Builds the top-level nodes. Main Element Geometry holds six tabs, and every other node
         /// holds one.
         /// </summary>
-        void TestInit()
+        void InitTabs()
         {
             CommonDimensioningInViewTabProvider providerTab_CommonDimensioning1 = new CommonDimensioningInViewTabProvider();
             DimensioningRulesTabProvider providerTab_DimensioningRules = new DimensioningRulesTabProvider();

@@ -993,9 +993,9 @@ namespace RenreVo.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // escaping into whatever raised PropertyChanged on the configuration.
             try
             {
-                foreach (var tab in TreeNodes)
+                foreach (var node in TreeNodes)
                 {
-                    foreach (var tabProvider in tab.TabsProvider)
+                    foreach (var tabProvider in node.TabsProvider)
                     {
                         // The per-provider catch means one provider that throws, or whose method
                         // takes a different parameter list, does not stop the remaining tabs from
