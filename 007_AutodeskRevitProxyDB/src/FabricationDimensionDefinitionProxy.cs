@@ -25,11 +25,11 @@ namespace Autodesk.Revit.Proxy.DB
 					operand = m_pOwnedObject;
 					{
 						
-						// svd is applied to the object before rgq releases its memory. Reversing
-						// them would hand svd freed memory.
-						Module1.svd(operand);
+						// The destructor is applied to the object before FreeFabricationDim releases its memory.
+						// Reversing them would hand the destructor freed memory.
+						Module1.FabricationDimDestructor(operand);
 						
-						Module1.rgq((void*) operand);
+						Module1.FreeFabricationDim((void*) operand);
 					}
 				}
 				
@@ -37,20 +37,20 @@ namespace Autodesk.Revit.Proxy.DB
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() passes the pointer to oaf
+						// On the finalizer path, the pointer is passed to an active hospice
 						// instead of freeing it here.
-						Module1.oaf(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationDim(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						// If tkc() is null, the object is freed here only when tkb() is true.
-						if (Module1.tkb())
+						// With no active hospice, the object is freed here only when deletion is enabled.
+						if (Module1.IsDeleteEnabled())
 						{
 							
 							operand = m_pOwnedObject;
@@ -61,9 +61,9 @@ namespace Autodesk.Revit.Proxy.DB
 								if (tmp != null)
 								{
 									
-									Module1.svd(tmp);
+									Module1.FabricationDimDestructor(tmp);
 									
-									Module1.rgq((void*) tmp);
+									Module1.FreeFabricationDim((void*) tmp);
 								}
 							}
 						}

@@ -24,11 +24,11 @@ namespace Autodesk.Revit.Proxy.DB
 					operand = m_pOwnedObject;
 					{
 						
-						// rhc runs on the object before rhb frees it, so rhc never sees freed
-						// memory.
-						Module1.rhc(operand);
+						// The destructor runs on the object before FreeFabricationHostedInfo frees it, so the
+						// destructor never sees freed memory.
+						Module1.FabricationHostedInfoDestructor(operand);
 						
-						Module1.rhb((void*) operand);
+						Module1.FreeFabricationHostedInfo((void*) operand);
 					}
 				}
 				
@@ -36,21 +36,21 @@ namespace Autodesk.Revit.Proxy.DB
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() hands the pointer to oal instead
+						// On the finalizer path, the pointer is handed to an active hospice instead
 						// of freeing it here.
-						Module1.oal(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationHostedInfo(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						// With tkc() null, the object is freed here only if tkb() is true. Either
+						// With no active hospice, the object is freed here only if deletion is enabled. Either
 						// way the field is then cleared.
-						if (Module1.tkb())
+						if (Module1.IsDeleteEnabled())
 						{
 							
 							operand = m_pOwnedObject;
@@ -61,9 +61,9 @@ namespace Autodesk.Revit.Proxy.DB
 								if (tmp != null)
 								{
 									
-									Module1.rhc(tmp);
+									Module1.FabricationHostedInfoDestructor(tmp);
 									
-									Module1.rhb((void*) tmp);
+									Module1.FreeFabricationHostedInfo((void*) tmp);
 								}
 							}
 						}

@@ -24,11 +24,11 @@ namespace Autodesk.Revit.Proxy.DB
 					operand = m_pOwnedObject;
 					{
 						
-						// rhf runs on the object before rhd frees it, so rhf never sees freed
-						// memory.
-						Module1.rhf(operand);
+						// The destructor runs on the object before FreeFabricationRodInfo frees it, so the
+						// destructor never sees freed memory.
+						Module1.FabricationRodInfoDestructor(operand);
 						
-						Module1.rhd((void*) operand);
+						Module1.FreeFabricationRodInfo((void*) operand);
 					}
 				}
 				
@@ -36,20 +36,20 @@ namespace Autodesk.Revit.Proxy.DB
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() passes the pointer to ocg
+						// On the finalizer path, the pointer is passed to an active hospice
 						// instead of freeing it here.
-						Module1.ocg(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationRodInfo(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						// With tkc() null, the object is freed here only when tkb() is true.
-						if (Module1.tkb())
+						// With no active hospice, the object is freed here only when deletion is enabled.
+						if (Module1.IsDeleteEnabled())
 						{
 							
 							operand = m_pOwnedObject;
@@ -60,9 +60,9 @@ namespace Autodesk.Revit.Proxy.DB
 								if (tmp != null)
 								{
 									
-									Module1.rhf(tmp);
+									Module1.FabricationRodInfoDestructor(tmp);
 									
-									Module1.rhd((void*) tmp);
+									Module1.FreeFabricationRodInfo((void*) tmp);
 								}
 							}
 						}

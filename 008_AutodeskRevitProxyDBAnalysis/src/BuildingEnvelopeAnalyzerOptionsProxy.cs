@@ -26,9 +26,9 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
         }
         
         internal unsafe BuildingEnvelopeAnalyzerOptionsProxy() {
-            // This wrapper takes ownership of the object returned by Module1.erw(); this
-            // constructor does no null check.
-            this.m_pOwnedObject = Module1.erw();
+            // This wrapper takes ownership of the object returned by
+            // Module1.CreateBuildingEnvelopeAnalyzerOptions(); this constructor does no null check.
+            this.m_pOwnedObject = Module1.CreateBuildingEnvelopeAnalyzerOptions();
         }
         
         private void __dtor() {
@@ -49,14 +49,14 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
                         Module1.delete(((void*)(ptr)), 16);
                     }
                 }
-                else if ((Module1.fob() != null)) {
+                else if ((Module1.GetActiveHospice() != null)) {
                     {
-                        // During late cleanup with Module1.fob() non-null, the object goes to the
-                        // holder from Module1.fij instead of being freed here.
-                        Module1.ewh(Module1.fij(Module1.fob()), m_pOwnedObject);
+                        // During late cleanup with Module1.GetActiveHospice() non-null, the object goes to the
+                        // holder from Module1.GetEnclosingHospice instead of being freed here.
+                        Module1.DiscardBuildingEnvelopeAnalyzerOptions(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
                     }
                 }
-                else if (Module1.foa()) {
+                else if (Module1.IsDeleteEnabled()) {
                     {
                         Module1.delete(((void*)(m_pOwnedObject)), 16);
                     }

@@ -7,7 +7,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
     
     
     /// <summary>
-    /// Owns one native analyzer. Freeing it calls Module1.fny and then Module1.delete, unlike the
+    /// Owns one native analyzer. Freeing it calls its destructor and then Module1.delete, unlike the
     /// two options wrappers that call delete alone.
     /// </summary>
     internal class BuildingEnvelopeAnalyzerProxy : IDisposable {
@@ -38,23 +38,23 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
             if ((ptr != null)) {
                 if (disposing) {
                     BuildingEnvelopeAnalyzer* p_poc_destruct = ptr;
-                    // fny must run before delete, because after delete the pointer refers to freed
+                    // The destructor must run before delete, because after delete the pointer refers to freed
                     // memory.
-                    Module1.fny(p_poc_destruct);
+                    Module1.BuildingEnvelopeAnalyzerDestructor(p_poc_destruct);
                     Module1.delete(p_poc_destruct, 152);
                 }
-                else if ((Module1.fob() != null)) {
+                else if ((Module1.GetActiveHospice() != null)) {
                     // During late cleanup with a DiscardedObjectsHospice present, the analyzer is
-                    // handed over through ewm rather than freed on this thread.
-                    DiscardedObjectsHospice* mptr = Module1.fij(Module1.fob());
+                    // handed over through DiscardBuildingEnvelopeAnalyzer rather than freed on this thread.
+                    DiscardedObjectsHospice* mptr = Module1.GetEnclosingHospice(Module1.GetActiveHospice());
                     ptr = m_pOwnedObject;
-                    Module1.ewm(mptr, ptr);
+                    Module1.DiscardBuildingEnvelopeAnalyzer(mptr, ptr);
                 }
-                else if (Module1.foa()) {
+                else if (Module1.IsDeleteEnabled()) {
                     ptr = m_pOwnedObject;
                     BuildingEnvelopeAnalyzer* p_pd_poc_destruct = ptr;
                     if ((p_pd_poc_destruct != null)) {
-                        Module1.fny(p_pd_poc_destruct);
+                        Module1.BuildingEnvelopeAnalyzerDestructor(p_pd_poc_destruct);
                         Module1.delete(p_pd_poc_destruct, 152);
                     }
                 }

@@ -25,8 +25,9 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
         }
         
         internal unsafe EnergyAnalysisDetailModelOptionsProxy() {
-            // This wrapper owns the object from Module1.etv() and frees it on release.
-            this.m_pOwnedObject = Module1.etv();
+            // This wrapper owns the object from Module1.CreateEnergyAnalysisDetailModelOptions()
+            // and frees it on release.
+            this.m_pOwnedObject = Module1.CreateEnergyAnalysisDetailModelOptions();
         }
         
         private void __dtor() {
@@ -47,14 +48,14 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
                         Module1.delete(((void*)(ptr)), 12);
                     }
                 }
-                else if ((Module1.fob() != null)) {
+                else if ((Module1.GetActiveHospice() != null)) {
                     {
-                        // During late cleanup the object is deferred to the holder through exl
-                        // instead of being freed on this thread.
-                        Module1.exl(Module1.fij(Module1.fob()), m_pOwnedObject);
+                        // During late cleanup the object is deferred to the holder through
+                        // DiscardEnergyAnalysisDetailModelOptions instead of being freed on this thread.
+                        Module1.DiscardEnergyAnalysisDetailModelOptions(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
                     }
                 }
-                else if (Module1.foa()) {
+                else if (Module1.IsDeleteEnabled()) {
                     {
                         Module1.delete(((void*)(m_pOwnedObject)), 12);
                     }

@@ -28,23 +28,23 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
             if ((ptr != null)) {
                 if (disposing) {
                     Polyloop* p_poc_destruct = ptr;
-                    // fkj runs before fhx. This wrapper frees through fhx, not delete.
-                    Module1.fkj(p_poc_destruct);
-                    Module1.fhx(p_poc_destruct);
+                    // The destructor runs before FreePolyloop. This wrapper frees through FreePolyloop, not delete.
+                    Module1.PolyloopDestructor(p_poc_destruct);
+                    Module1.FreePolyloop(p_poc_destruct);
                 }
-                else if ((Module1.fob() != null)) {
-                    DiscardedObjectsHospice* mptr = Module1.fij(Module1.fob());
+                else if ((Module1.GetActiveHospice() != null)) {
+                    DiscardedObjectsHospice* mptr = Module1.GetEnclosingHospice(Module1.GetActiveHospice());
                     ptr = m_pOwnedObject;
                     // During late cleanup the owned polyloop is handed to the
-                    // DiscardedObjectsHospice through eyg.
-                    Module1.eyg(mptr, ptr);
+                    // DiscardedObjectsHospice through DiscardPolyloop.
+                    Module1.DiscardPolyloop(mptr, ptr);
                 }
-                else if (Module1.foa()) {
+                else if (Module1.IsDeleteEnabled()) {
                     ptr = m_pOwnedObject;
                     Polyloop* p_pd_poc_destruct = ptr;
                     if ((p_pd_poc_destruct != null)) {
-                        Module1.fkj(p_pd_poc_destruct);
-                        Module1.fhx(p_pd_poc_destruct);
+                        Module1.PolyloopDestructor(p_pd_poc_destruct);
+                        Module1.FreePolyloop(p_pd_poc_destruct);
                     }
                 }
                 // Clearing the owned pointer means later lookups fall back to the weak reference.

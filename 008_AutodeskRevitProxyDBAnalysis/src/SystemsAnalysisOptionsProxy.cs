@@ -7,7 +7,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
     
     
     /// <summary>
-    /// Owns one native systems-analysis options object. Release calls Module1.fjn before delete,
+    /// Owns one native systems-analysis options object. Release calls its destructor before delete,
     /// the same order as the analyzer wrapper.
     /// </summary>
     internal class SystemsAnalysisOptionsProxy : IDisposable {
@@ -26,8 +26,9 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
         }
         
         internal unsafe SystemsAnalysisOptionsProxy() {
-            // The object returned by Module1.eun() becomes owned here and is freed on release.
-            this.m_pOwnedObject = Module1.eun();
+            // The object returned by Module1.CreateSystemsAnalysisOptions() becomes owned here and is
+            // freed on release.
+            this.m_pOwnedObject = Module1.CreateSystemsAnalysisOptions();
         }
         
         private void __dtor() {
@@ -43,23 +44,23 @@ namespace Autodesk.Revit.Proxy.DB.Analysis {
             if ((ptr != null)) {
                 if (disposing) {
                     SystemsAnalysisOptions* p_poc_destruct = ptr;
-                    // fjn runs before delete frees the memory. The eager path and the late direct
+                    // The destructor runs before delete frees the memory. The eager path and the late direct
                     // path keep this order and the same constant 24.
-                    Module1.fjn(p_poc_destruct);
+                    Module1.SystemsAnalysisOptionsDestructor(p_poc_destruct);
                     Module1.delete(p_poc_destruct, 24);
                 }
-                else if ((Module1.fob() != null)) {
-                    // When Module1.fob() is non-null, the object is passed to the
-                    // DiscardedObjectsHospice through eyh and is not freed here.
-                    DiscardedObjectsHospice* mptr = Module1.fij(Module1.fob());
+                else if ((Module1.GetActiveHospice() != null)) {
+                    // When Module1.GetActiveHospice() is non-null, the object is passed to the
+                    // DiscardedObjectsHospice through DiscardSystemsAnalysisOptions and is not freed here.
+                    DiscardedObjectsHospice* mptr = Module1.GetEnclosingHospice(Module1.GetActiveHospice());
                     ptr = m_pOwnedObject;
-                    Module1.eyh(mptr, ptr);
+                    Module1.DiscardSystemsAnalysisOptions(mptr, ptr);
                 }
-                else if (Module1.foa()) {
+                else if (Module1.IsDeleteEnabled()) {
                     ptr = m_pOwnedObject;
                     SystemsAnalysisOptions* p_pd_poc_destruct = ptr;
                     if ((p_pd_poc_destruct != null)) {
-                        Module1.fjn(p_pd_poc_destruct);
+                        Module1.SystemsAnalysisOptionsDestructor(p_pd_poc_destruct);
                         Module1.delete(p_pd_poc_destruct, 24);
                     }
                 }

@@ -34,28 +34,28 @@ namespace Autodesk.Revit.Proxy.DB
         {
           global::SweptProfile* pSweptProfile = pOwnedObject;
           // This call must run before delete, while the object's memory is still allocated.
-          global::Module1.ihd(pSweptProfile);
+          global::Module1.SweptProfileDestructor(pSweptProfile);
           global::Module1.delete(pSweptProfile, 32ul);
         }
-        else if (global::Module1.ici() != null)
+        else if (global::Module1.GetActiveHospice() != null)
         {
           // On the finalizer path, a present hospice receives the object instead of it being
           // deleted here.
-          global::DiscardedObjectsHospice* pHospice = global::Module1.ibp(global::Module1.ici());
+          global::DiscardedObjectsHospice* pHospice = global::Module1.GetEnclosingHospice(global::Module1.GetActiveHospice());
           pOwnedObject = this.m_pOwnedObject;
-          global::Module1.hmb(pHospice, (void*)pOwnedObject);
+          global::Module1.Discard(pHospice, (void*)pOwnedObject);
         }
         else
         {
-          // Without a hospice, the object is deleted only when ibu returns true. Otherwise it is
+          // Without a hospice, the object is deleted only when IsDeleteEnabled returns true. Otherwise it is
           // not freed, though the field is still cleared.
-          if (global::Module1.ibu())
+          if (global::Module1.IsDeleteEnabled())
           {
             pOwnedObject = this.m_pOwnedObject;
             global::SweptProfile* num = pOwnedObject;
             if (num != null)
             {
-              global::Module1.ihd(num);
+              global::Module1.SweptProfileDestructor(num);
               global::Module1.delete((void*)num, 32ul);
             }
           }

@@ -128,32 +128,21 @@ internal partial class Module1
         Interlocked.Increment(ref hospice->DiscardedCount);
     }
 
-    internal static unsafe DiscardedObjectsHospice* tkc() => GetActiveHospice();
-    internal static unsafe DiscardedObjectsHospice* fob() => GetActiveHospice();
-    internal static unsafe DiscardedObjectsHospice* ici() => GetActiveHospice();
-    internal static unsafe DiscardedObjectsHospice* rcc(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
-    internal static unsafe DiscardedObjectsHospice* fij(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
-    internal static unsafe DiscardedObjectsHospice* ibp(DiscardedObjectsHospice* hospice) => GetEnclosingHospice(hospice);
-    internal static bool tkb() => IsDeleteEnabled();
-    internal static bool foa() => IsDeleteEnabled();
-    internal static bool ibu() => IsDeleteEnabled();
-
     internal static unsafe void DiscardRoutingCondition(DiscardedObjectsHospice* hospice, RoutingCondition* p) => Discard(hospice, p);
     internal static unsafe void DiscardRoutingConditions(DiscardedObjectsHospice* hospice, RoutingConditions* p) => Discard(hospice, p);
     internal static unsafe void DiscardRoutingPreferenceRule(DiscardedObjectsHospice* hospice, RoutingPreferenceRule* p) => Discard(hospice, p);
     internal static unsafe void DiscardZoneEquipmentData(DiscardedObjectsHospice* hospice, ZoneEquipmentData* p) => Discard(hospice, p);
-    internal static unsafe void oat(DiscardedObjectsHospice* hospice, FabricationNetworkChangeService* p) => Discard(hospice, p);
-    internal static unsafe void obz(DiscardedObjectsHospice* hospice, FabricationPartRouteEnd* p) => Discard(hospice, p);
-    internal static unsafe void obf(DiscardedObjectsHospice* hospice, FabricationSaveJobOptions* p) => Discard(hospice, p);
-    internal static unsafe void oal(DiscardedObjectsHospice* hospice, FabricationHostedInfo* p) => Discard(hospice, p);
-    internal static unsafe void oaf(DiscardedObjectsHospice* hospice, FabricationDim* p) => Discard(hospice, p);
-    internal static unsafe void ocg(DiscardedObjectsHospice* hospice, FabricationRodInfo* p) => Discard(hospice, p);
-    internal static unsafe void ewh(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzerOptions* p) => Discard(hospice, p);
-    internal static unsafe void ewm(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzer* p) => Discard(hospice, p);
-    internal static unsafe void exl(DiscardedObjectsHospice* hospice, EnergyAnalysisDetailModelOptions* p) => Discard(hospice, p);
-    internal static unsafe void eyg(DiscardedObjectsHospice* hospice, Polyloop* p) => Discard(hospice, p);
-    internal static unsafe void eyh(DiscardedObjectsHospice* hospice, SystemsAnalysisOptions* p) => Discard(hospice, p);
-    internal static unsafe void hmb(DiscardedObjectsHospice* hospice, void* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationNetworkChangeService(DiscardedObjectsHospice* hospice, FabricationNetworkChangeService* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationPartRouteEnd(DiscardedObjectsHospice* hospice, FabricationPartRouteEnd* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationSaveJobOptions(DiscardedObjectsHospice* hospice, FabricationSaveJobOptions* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationHostedInfo(DiscardedObjectsHospice* hospice, FabricationHostedInfo* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationDim(DiscardedObjectsHospice* hospice, FabricationDim* p) => Discard(hospice, p);
+    internal static unsafe void DiscardFabricationRodInfo(DiscardedObjectsHospice* hospice, FabricationRodInfo* p) => Discard(hospice, p);
+    internal static unsafe void DiscardBuildingEnvelopeAnalyzerOptions(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzerOptions* p) => Discard(hospice, p);
+    internal static unsafe void DiscardBuildingEnvelopeAnalyzer(DiscardedObjectsHospice* hospice, BuildingEnvelopeAnalyzer* p) => Discard(hospice, p);
+    internal static unsafe void DiscardEnergyAnalysisDetailModelOptions(DiscardedObjectsHospice* hospice, EnergyAnalysisDetailModelOptions* p) => Discard(hospice, p);
+    internal static unsafe void DiscardPolyloop(DiscardedObjectsHospice* hospice, Polyloop* p) => Discard(hospice, p);
+    internal static unsafe void DiscardSystemsAnalysisOptions(DiscardedObjectsHospice* hospice, SystemsAnalysisOptions* p) => Discard(hospice, p);
 
     //
     // Constructors, destructors and frees of the native objects
@@ -173,39 +162,39 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe FabricationSaveJobOptions* mkl() => New<FabricationSaveJobOptions>();
+    internal static unsafe FabricationSaveJobOptions* CreateFabricationSaveJobOptions() => New<FabricationSaveJobOptions>();
 
-    internal static unsafe FabricationSaveJobOptions* mkl(bool addHolesForTaps)
+    internal static unsafe FabricationSaveJobOptions* CreateFabricationSaveJobOptions(bool addHolesForTaps)
     {
         FabricationSaveJobOptions* p = New<FabricationSaveJobOptions>();
         p->AddHolesForTaps = addHolesForTaps;
         return p;
     }
 
-    internal static unsafe BuildingEnvelopeAnalyzerOptions* erw() => New<BuildingEnvelopeAnalyzerOptions>();
-    internal static unsafe EnergyAnalysisDetailModelOptions* etv() => New<EnergyAnalysisDetailModelOptions>();
-    internal static unsafe SystemsAnalysisOptions* eun() => New<SystemsAnalysisOptions>();
+    internal static unsafe BuildingEnvelopeAnalyzerOptions* CreateBuildingEnvelopeAnalyzerOptions() => New<BuildingEnvelopeAnalyzerOptions>();
+    internal static unsafe EnergyAnalysisDetailModelOptions* CreateEnergyAnalysisDetailModelOptions() => New<EnergyAnalysisDetailModelOptions>();
+    internal static unsafe SystemsAnalysisOptions* CreateSystemsAnalysisOptions() => New<SystemsAnalysisOptions>();
 
     internal static unsafe void ADNRoutingCondition_dtor(RoutingCondition* p) => Destruct(p);
     internal static unsafe void ADNRoutingConditions_dtor(RoutingConditions* p) => Destruct(p);
     internal static unsafe void ADNRoutingPreferenceRule_dtor(RoutingPreferenceRule* p) => Destruct(p);
     internal static unsafe void ADNZoneEquipmentData_dtor(ZoneEquipmentData* p) => Destruct(p);
-    internal static unsafe void sui(FabricationNetworkChangeService* p) => Destruct(p);
-    internal static unsafe void rhe(FabricationPartRouteEnd* p) => Destruct(p);
-    internal static unsafe void rhc(FabricationHostedInfo* p) => Destruct(p);
-    internal static unsafe void svd(FabricationDim* p) => Destruct(p);
-    internal static unsafe void rhf(FabricationRodInfo* p) => Destruct(p);
-    internal static unsafe void fny(BuildingEnvelopeAnalyzer* p) => Destruct(p);
-    internal static unsafe void fkj(Polyloop* p) => Destruct(p);
-    internal static unsafe void fjn(SystemsAnalysisOptions* p) => Destruct(p);
-    internal static unsafe void ihd(SweptProfile* p) => Destruct(p);
+    internal static unsafe void FabricationNetworkChangeServiceDestructor(FabricationNetworkChangeService* p) => Destruct(p);
+    internal static unsafe void FabricationPartRouteEndDestructor(FabricationPartRouteEnd* p) => Destruct(p);
+    internal static unsafe void FabricationHostedInfoDestructor(FabricationHostedInfo* p) => Destruct(p);
+    internal static unsafe void FabricationDimDestructor(FabricationDim* p) => Destruct(p);
+    internal static unsafe void FabricationRodInfoDestructor(FabricationRodInfo* p) => Destruct(p);
+    internal static unsafe void BuildingEnvelopeAnalyzerDestructor(BuildingEnvelopeAnalyzer* p) => Destruct(p);
+    internal static unsafe void PolyloopDestructor(Polyloop* p) => Destruct(p);
+    internal static unsafe void SystemsAnalysisOptionsDestructor(SystemsAnalysisOptions* p) => Destruct(p);
+    internal static unsafe void SweptProfileDestructor(SweptProfile* p) => Destruct(p);
 
     internal static unsafe void FreeRoutingPreferenceRule(void* p) => Free(p);
     internal static unsafe void FreeZoneEquipmentData(void* p) => Free(p);
-    internal static unsafe void rhb(void* p) => Free(p);
-    internal static unsafe void rgq(void* p) => Free(p);
-    internal static unsafe void rhd(void* p) => Free(p);
-    internal static unsafe void fhx(Polyloop* p) => Free(p);
+    internal static unsafe void FreeFabricationHostedInfo(void* p) => Free(p);
+    internal static unsafe void FreeFabricationDim(void* p) => Free(p);
+    internal static unsafe void FreeFabricationRodInfo(void* p) => Free(p);
+    internal static unsafe void FreePolyloop(Polyloop* p) => Free(p);
 
     internal static unsafe void FabricWireItemDestructor(FabricWireItem* p) => Destruct(p);
     internal static unsafe void RebarConstraintDestructor(RebarConstraint* p) => Destruct(p);

@@ -58,9 +58,9 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 					operand = m_pOwnedObject;
 					{
 						
-						// sui is called on the object before its 304-byte block is deleted.
-						// Deleting first would leave sui a freed pointer.
-						Module1.sui(operand);
+						// The destructor is called on the object before its 304-byte block is deleted.
+						// Deleting first would leave the destructor a freed pointer.
+						Module1.FabricationNetworkChangeServiceDestructor(operand);
 						
 						
 						Module1.delete((void*) operand, 304UL);
@@ -71,20 +71,20 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() sends the pointer to oat instead
+						// On the finalizer path, the pointer goes to an active hospice instead
 						// of deleting it here.
-						Module1.oat(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationNetworkChangeService(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						// When tkc() is null, the object is freed here only if tkb() is true.
-						if (Module1.tkb())
+						// With no active hospice, the object is freed here only if deletion is enabled.
+						if (Module1.IsDeleteEnabled())
 						{
 							
 							operand = m_pOwnedObject;
@@ -95,7 +95,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 								if (tmp != null)
 								{
 									
-									Module1.sui(tmp);
+									Module1.FabricationNetworkChangeServiceDestructor(tmp);
 									
 									Module1.delete((void*) tmp, 304UL);
 								}

@@ -27,9 +27,9 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 					operand = m_pOwnedObject;
 					{
 						
-						// rhe is given the object before its 64-byte block is deleted, so it never
+						// The destructor is given the object before its 64-byte block is deleted, so it never
 						// sees freed memory.
-						Module1.rhe(operand);
+						Module1.FabricationPartRouteEndDestructor(operand);
 						
 						
 						Module1.delete((void*) operand, 64UL);
@@ -40,22 +40,22 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() means the pointer goes to obz
+						// On the finalizer path, an active hospice means the pointer goes to the hospice
 						// instead of being freed here.
-						Module1.obz(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationPartRouteEnd(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						if (Module1.tkb())
+						if (Module1.IsDeleteEnabled())
 						{
 							
-							// When tkc() is null, the object is freed here only if tkb() is true.
+							// With no active hospice, the object is freed here only if deletion is enabled.
 							// Otherwise the field is just cleared.
 							operand = m_pOwnedObject;
 							
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 								if (tmp != null)
 								{
 									
-									Module1.rhe(tmp);
+									Module1.FabricationPartRouteEndDestructor(tmp);
 									
 									Module1.delete((void*) tmp, 64UL);
 								}

@@ -5,8 +5,8 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 	
 	
 	/// <summary>
-	/// Owns native save-job options. They are made through mkl or adopted from a non-null pointer,
-	/// and freed once.
+	/// Owns native save-job options. They are made through CreateFabricationSaveJobOptions or adopted
+	/// from a non-null pointer, and freed once.
 	/// </summary>
 	internal class FabricationSaveJobOptionsProxy : global::System.IDisposable
 	{
@@ -30,22 +30,22 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				else
 				{
 					
-					if (Module1.tkc() != null)
+					if (Module1.GetActiveHospice() != null)
 					{
 						
-						// On the finalizer path, a non-null tkc() sends the pointer to obf instead
+						// On the finalizer path, the pointer goes to an active hospice instead
 						// of deleting it here.
-						Module1.obf(Module1.rcc(Module1.tkc()), m_pOwnedObject);
+						Module1.DiscardFabricationSaveJobOptions(Module1.GetEnclosingHospice(Module1.GetActiveHospice()), m_pOwnedObject);
 					}
 					
 					
 					else
 					{
 						
-						if (Module1.tkb())
+						if (Module1.IsDeleteEnabled())
 						{
 							
-							// With tkc() null, the delete happens only when tkb() is true.
+							// With no active hospice, the delete happens only when deletion is enabled.
 							Module1.delete((void*) m_pOwnedObject, 8UL);
 						}
 					}
@@ -59,13 +59,13 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 		
 		internal unsafe FabricationSaveJobOptionsProxy()
 		{
-			m_pOwnedObject = Module1.mkl();
+			m_pOwnedObject = Module1.CreateFabricationSaveJobOptions();
 		}
 		
 		internal unsafe FabricationSaveJobOptionsProxy([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool addHolesForTaps)
 		{
-			// Same as the parameterless form, but mkl receives addHolesForTaps.
-			m_pOwnedObject = Module1.mkl(addHolesForTaps);
+			// Same as the parameterless form, but CreateFabricationSaveJobOptions receives addHolesForTaps.
+			m_pOwnedObject = Module1.CreateFabricationSaveJobOptions(addHolesForTaps);
 		}
 		
 		internal unsafe FabricationSaveJobOptionsProxy(global::FabricationSaveJobOptions* @object)
