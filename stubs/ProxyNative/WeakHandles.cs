@@ -107,20 +107,20 @@ namespace Autodesk.Revit
     }
 
     /// <summary>The weak handle of a structural section.</summary>
-    internal struct bqi : IDisposable
+    internal struct WeakStructuralSectionHandle : IDisposable
     {
         private readonly WeakHandle<global::StructuralSection> m_handle;
-        internal unsafe bqi(global::StructuralSection* target) { m_handle = new WeakHandle<global::StructuralSection>(target); }
+        internal unsafe WeakStructuralSectionHandle(global::StructuralSection* target) { m_handle = new WeakHandle<global::StructuralSection>(target); }
         public bool isValid() => m_handle.isValid();
         public unsafe global::StructuralSection* getValidPtr() => m_handle.getValidPtr();
         public void Dispose() => m_handle.Dispose();
     }
 
     /// <summary>The weak handle of the analysis parameters of a structural section.</summary>
-    internal struct bqj : IDisposable
+    internal struct WeakStructuralSectionAnalysisParamsHandle : IDisposable
     {
         private readonly WeakHandle<global::StructuralSectionAnalysisParams> m_handle;
-        internal unsafe bqj(global::StructuralSectionAnalysisParams* target) { m_handle = new WeakHandle<global::StructuralSectionAnalysisParams>(target); }
+        internal unsafe WeakStructuralSectionAnalysisParamsHandle(global::StructuralSectionAnalysisParams* target) { m_handle = new WeakHandle<global::StructuralSectionAnalysisParams>(target); }
         public bool isValid() => m_handle.isValid();
         public unsafe global::StructuralSectionAnalysisParams* getValidPtr() => m_handle.getValidPtr();
         public void Dispose() => m_handle.Dispose();

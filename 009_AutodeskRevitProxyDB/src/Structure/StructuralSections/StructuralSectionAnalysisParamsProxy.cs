@@ -15,7 +15,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
     /// <summary>
     /// The weak pointer referring to the native Revit object.
     /// </summary>
-    protected readonly bqj m_wpRefObject;
+    protected readonly WeakStructuralSectionAnalysisParamsHandle m_wpRefObject;
 
     /// <summary>
     /// The native Revit object owned by this proxy, or null if it is only referenced.
