@@ -95,7 +95,7 @@ namespace RenreVo.Tests
         public void ZeroHandleZeroesTheSlotAndReturnsIt()
         {
             RebarHandleSlot slot = new RebarHandleSlot { Pointer = (void*)new IntPtr(8) };
-            Assert.True(Module1.ZeroHandleAlc(&slot) == &slot);
+            Assert.True(Module1.ZeroHandle(&slot) == &slot);
             Assert.True(slot.Pointer == null);
         }
     }

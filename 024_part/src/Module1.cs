@@ -36,7 +36,7 @@ internal partial class Module1
     /// the call can be chained with construction. The other ZeroHandle methods follow the same
     /// pattern for their own slot types.
     /// </summary>
-    internal static unsafe global::NativeHandle* ZeroHandleAku(global::NativeHandle* h)
+    internal static unsafe global::NativeHandle* ZeroHandle(global::NativeHandle* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -510,19 +510,19 @@ internal partial class Module1
         return (void*)h;
     }
 
-    internal static unsafe global::RebarHandleSlot* ZeroHandleAlc(global::RebarHandleSlot* h)
+    internal static unsafe global::RebarHandleSlot* ZeroHandle(global::RebarHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
     }
 
-    internal static unsafe global::HandleSlotAle* ZeroHandleAle(global::HandleSlotAle* h)
+    internal static unsafe global::HandleSlotAle* ZeroHandle(global::HandleSlotAle* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
     }
 
-    internal static unsafe global::SizedBlock108* ZeroHandleAjq(global::SizedBlock108* h)
+    internal static unsafe global::SizedBlock108* ZeroHandle(global::SizedBlock108* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -541,7 +541,7 @@ internal partial class Module1
         return (void*)h;
     }
 
-    internal static unsafe global::HandleSlotAli* ZeroHandleAli(global::HandleSlotAli* h)
+    internal static unsafe global::HandleSlotAli* ZeroHandle(global::HandleSlotAli* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -721,7 +721,7 @@ internal partial class Module1
         return (void*)h;
     }
 
-    internal static unsafe global::FreeFormHandleSlot* ZeroHandleAlw(global::FreeFormHandleSlot* h)
+    internal static unsafe global::FreeFormHandleSlot* ZeroHandle(global::FreeFormHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -776,7 +776,7 @@ internal partial class Module1
         return new global::Autodesk.Revit.Proxy.DB.Structure.RebarInSystemProxy((global::RebarInSystem*)pNativeObj, owned);
     }
 
-    internal static unsafe global::InSystemHandleSlot* ZeroHandleAme(global::InSystemHandleSlot* h)
+    internal static unsafe global::InSystemHandleSlot* ZeroHandle(global::InSystemHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
