@@ -45,7 +45,7 @@ namespace RenreVo.Tests
             Assert.True(owning.getNativeObjectAsFabricWireItem() == p);
 
             RebarConstrainedHandle* handle = Module1.New<RebarConstrainedHandle>();
-            SizedBlock117 slot = new SizedBlock117 { Pointer = handle };
+            RebarConstrainedHandleSlot slot = new RebarConstrainedHandleSlot { Pointer = handle };
             RebarConstrainedHandleProxy taken = null;
             Module1.RebarConstrainedHandleNativeToManaged(&slot, ref taken);
             Assert.True(slot.Pointer == null);

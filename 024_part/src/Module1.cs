@@ -385,7 +385,7 @@ internal partial class Module1
     /// built with owned set to true. This way the native holder cannot release the same object a
     /// second time. A slot that already holds zero yields a null wrapper, and nothing is taken.
     /// </summary>
-    internal static unsafe void RebarConstrainedHandleNativeToManaged(global::SizedBlock117* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy managedObj)
+    internal static unsafe void RebarConstrainedHandleNativeToManaged(global::RebarConstrainedHandleSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {
@@ -464,7 +464,7 @@ internal partial class Module1
     /// emptied after its pointer is read. The difference is that this wrapper constructor takes no
     /// owned flag, so the ownership rule for the wrapped object rests with that constructor.
     /// </summary>
-    internal static unsafe void RebarConstraintNativeToManaged(global::SizedBlock118* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy managedObj)
+    internal static unsafe void RebarConstraintNativeToManaged(global::RebarConstraintSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {
@@ -551,7 +551,7 @@ internal partial class Module1
     /// This moves ownership out of the slot into a wrapper with owned set to true. The slot is
     /// zeroed so that only the wrapper keeps the native object.
     /// </summary>
-    internal static unsafe void RebarConstraintsManagerNativeToManaged(global::SizedBlock119* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy managedObj)
+    internal static unsafe void RebarConstraintsManagerNativeToManaged(global::RebarConstraintsManagerSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {

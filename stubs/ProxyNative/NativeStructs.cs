@@ -151,9 +151,9 @@ internal unsafe struct HandleSlotAli { public void* Pointer; }
 internal unsafe struct FreeFormHandleSlot { public void* Pointer; }
 internal unsafe struct InSystemHandleSlot { public void* Pointer; }
 internal unsafe struct SizedBlock108 { public void* Pointer; }
-internal unsafe struct SizedBlock117 { public void* Pointer; }
-internal unsafe struct SizedBlock118 { public void* Pointer; }
-internal unsafe struct SizedBlock119 { public void* Pointer; }
+internal unsafe struct RebarConstrainedHandleSlot { public void* Pointer; }
+internal unsafe struct RebarConstraintSlot { public void* Pointer; }
+internal unsafe struct RebarConstraintsManagerSlot { public void* Pointer; }
 
 namespace std
 {
