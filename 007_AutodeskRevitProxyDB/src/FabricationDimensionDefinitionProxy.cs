@@ -135,10 +135,10 @@ namespace Autodesk.Revit.Proxy.DB
 		}
 		
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			
-			if (A_0)
+			if (disposing)
 			{
 				
 				// The finally block ensures the weak handle is disposed even if the native release

@@ -87,11 +87,11 @@ namespace Autodesk.Revit.Proxy.DB
     //
 
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       // There is no weak pointer, since the object is always owned, so both branches only forward
       // the flag.
-      if (A_0)
+      if (disposing)
       {
         ReleaseUnmanagedResources(true);
       }

@@ -79,7 +79,7 @@ internal partial class Module1
     /// Intentionally empty. It serves where a cleanup callback is required but nothing needs
     /// releasing.
     /// </summary>
-    internal static unsafe void DoNothing(void* A_0)
+    internal static unsafe void DoNothing(void* p)
     {
     }
 
@@ -90,12 +90,12 @@ internal partial class Module1
     /// routine runs. When bit 4 is set, the sized delete runs with the fixed size, for example 64
     /// bytes here. For flags 5 (1|4) the sized path runs, and for flags 1 the type routine runs.
     /// </summary>
-    internal static unsafe void* DeleteFabricWireItem(global::FabricWireItem* h, uint A_0)
+    internal static unsafe void* DeleteFabricWireItem(global::FabricWireItem* h, uint flags)
     {
         FabricWireItemDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if (((uint)(flags & (uint)4)) == 0)
             {
                 FabricWireItemOperatorDelete((void*)h);
             }
@@ -500,10 +500,10 @@ internal partial class Module1
     /// Always destroys the object. When bit 1 is set, it frees the memory with a sized delete of 32
     /// bytes. Bit 4 is not checked here, so this type has only one way to free.
     /// </summary>
-    internal static unsafe void* DeleteRebarConstraint(global::RebarConstraint* h, uint A_0)
+    internal static unsafe void* DeleteRebarConstraint(global::RebarConstraint* h, uint flags)
     {
         RebarConstraintDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
             @delete((void*)h, 32);
         }
@@ -531,10 +531,10 @@ internal partial class Module1
     /// <summary>
     /// Always destroys the object, and frees 48 bytes only when bit 1 of the flags is set.
     /// </summary>
-    internal static unsafe void* DeleteRebarConstraintsManager(global::RebarConstraintsManager* h, uint A_0)
+    internal static unsafe void* DeleteRebarConstraintsManager(global::RebarConstraintsManager* h, uint flags)
     {
         RebarConstraintsManagerDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
             @delete((void*)h, 48);
         }
@@ -609,12 +609,12 @@ internal partial class Module1
     /// sized delete of 376 bytes over the type's own delete routine. The size must match the native
     /// object's size, or the free is sized wrongly.
     /// </summary>
-    internal static unsafe void* DeleteRebarContainerItem(global::RebarContainerItem* h, uint A_0)
+    internal static unsafe void* DeleteRebarContainerItem(global::RebarContainerItem* h, uint flags)
     {
         RebarContainerItemDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if (((uint)(flags & (uint)4)) == 0)
             {
                 RebarContainerItemOperatorDelete((void*)h);
             }
@@ -653,12 +653,12 @@ internal partial class Module1
     /// Bit 1 frees the memory. Bit 4 then selects a sized delete of 88 bytes instead of the type's
     /// delete routine.
     /// </summary>
-    internal static unsafe void* DeleteRebarContainerParameterManager(global::RebarContainerParameterManager* h, uint A_0)
+    internal static unsafe void* DeleteRebarContainerParameterManager(global::RebarContainerParameterManager* h, uint flags)
     {
         RebarContainerParameterManagerDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if (((uint)(flags & (uint)4)) == 0)
             {
                 RebarContainerParameterManagerOperatorDelete((void*)h);
             }
@@ -711,10 +711,10 @@ internal partial class Module1
     /// <summary>
     /// Always destroys the object, and frees 24 bytes only when bit 1 of the flags is set.
     /// </summary>
-    internal static unsafe void* DeleteRebarFreeFormAccessor(global::RebarFreeFormAccessor* h, uint A_0)
+    internal static unsafe void* DeleteRebarFreeFormAccessor(global::RebarFreeFormAccessor* h, uint flags)
     {
         RebarFreeFormAccessorDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
             @delete((void*)h, 24);
         }
@@ -749,12 +749,12 @@ internal partial class Module1
     /// Bit 1 frees the memory. Bit 4 selects a sized delete of 64 bytes instead of the type's own
     /// delete routine.
     /// </summary>
-    internal static unsafe void* DeleteRebarHostData(global::RebarHostData* h, uint A_0)
+    internal static unsafe void* DeleteRebarHostData(global::RebarHostData* h, uint flags)
     {
         RebarHostDataDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if (((uint)(flags & (uint)1)) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if (((uint)(flags & (uint)4)) == 0)
             {
                 RebarHostDataOperatorDelete((void*)h);
             }

@@ -9,10 +9,10 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 	{
 		
 		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
 			
-			if (A_0)
+			if (disposing)
 			{
 				
 				// The finally block guarantees the weak handle is disposed even when the native
