@@ -28,7 +28,7 @@ internal partial class Module1
             // from in the exception's report.
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIFabricWireItemProxyTypeConverter.h", 79, "APIFabricWireItemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::FabricWireItem*)managedObj.getNativeObjectAsFabricWireItem();
+        *nativeObj = managedObj.getNativeObjectAsFabricWireItem();
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe object FabricSheetTypeProxy_FabricSheetType_Creator(global::FabricSheetType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetTypeProxy((global::FabricSheetType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -93,30 +93,30 @@ internal partial class Module1
     internal static unsafe void* DeleteFabricWireItem(global::FabricWireItem* h, uint flags)
     {
         FabricWireItemDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(flags & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                FabricWireItemOperatorDelete((void*)h);
+                FabricWireItemOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 64);
+                @delete(h, 64);
             }
         }
         // Returns the same address it was given, even after freeing it. Callers must not
         // dereference the result once bit 1 was set.
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object FabricWireItemProxy_FabricWireItem_Creator(global::FabricWireItem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy((global::FabricWireItem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy(pNativeObj, owned);
     }
 
     internal static unsafe object FabricWireTypeProxy_FabricWireType_Creator(global::FabricWireType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireTypeProxy((global::FabricWireType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarCurvesDataProxy((global::RebarCurvesData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarCurvesDataProxy(nativeObj, false);
         }
         return;
     }
@@ -155,7 +155,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarCurvesDataProxyTypeConverter.h", 75, "APIRebarCurvesDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarCurvesData*)managedObj.getNativeObjectAsRebarCurvesData();
+        *nativeObj = managedObj.getNativeObjectAsRebarCurvesData();
     }
 
     internal static unsafe void RebarHandleNameDataNativeToManaged(global::RebarHandleNameData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy managedObj)
@@ -166,7 +166,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy((global::RebarHandleNameData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy(nativeObj, false);
         }
         return;
     }
@@ -185,7 +185,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandleNameDataProxyTypeConverter.h", 75, "APIRebarHandleNameDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandleNameData*)managedObj.getNativeObjectAsRebarHandleNameData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandleNameData();
     }
 
     internal static unsafe void RebarHandlePositionDataNativeToManaged(global::RebarHandlePositionData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy managedObj)
@@ -196,7 +196,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy((global::RebarHandlePositionData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy(nativeObj, false);
         }
         return;
     }
@@ -215,7 +215,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandlePositionDataProxyTypeConverter.h", 75, "APIRebarHandlePositionDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandlePositionData*)managedObj.getNativeObjectAsRebarHandlePositionData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandlePositionData();
     }
 
     internal static unsafe void RebarHandlesDataNativeToManaged(global::RebarHandlesData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy managedObj)
@@ -226,7 +226,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy((global::RebarHandlesData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy(nativeObj, false);
         }
         return;
     }
@@ -245,7 +245,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandlesDataProxyTypeConverter.h", 75, "APIRebarHandlesDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandlesData*)managedObj.getNativeObjectAsRebarHandlesData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandlesData();
     }
 
     internal static unsafe void RebarTrimExtendDataNativeToManaged(global::RebarTrimExtendData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy managedObj)
@@ -256,7 +256,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy((global::RebarTrimExtendData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy(nativeObj, false);
         }
         return;
     }
@@ -275,7 +275,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarTrimExtendDataProxyTypeConverter.h", 75, "APIRebarTrimExtendDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarTrimExtendData*)managedObj.getNativeObjectAsRebarTrimExtendData();
+        *nativeObj = managedObj.getNativeObjectAsRebarTrimExtendData();
     }
 
     /// <summary>
@@ -304,7 +304,7 @@ internal partial class Module1
 
     internal static unsafe object PathReinSpanSymbolProxy_PathReinSpanSymbol_Creator(global::PathReinSpanSymbol* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy((global::PathReinSpanSymbol*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -326,17 +326,17 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIPathReinforcementProxyTypeConverter.h", 79, "APIPathReinforcementProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::PathReinforcement*)managedObj.getNativeObjectAsPathReinforcement();
+        *nativeObj = managedObj.getNativeObjectAsPathReinforcement();
     }
 
     internal static unsafe object PathReinforcementProxy_PathReinforcement_Creator(global::PathReinforcement* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy((global::PathReinforcement*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy(pNativeObj, owned);
     }
 
     internal static unsafe object PathReinforcementTypeProxy_PathReinforcementType_Creator(global::PathReinforcementType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy((global::PathReinforcementType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void RebarBarTypeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy managedObj, global::RebarBarType** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -354,12 +354,12 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarBarTypeProxyTypeConverter.h", 79, "APIRebarBarTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarBarType*)managedObj.getNativeObjectAsRebarBarType();
+        *nativeObj = managedObj.getNativeObjectAsRebarBarType();
     }
 
     internal static unsafe object RebarBarTypeProxy_RebarBarType_Creator(global::RebarBarType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy((global::RebarBarType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void RebarHookTypeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy managedObj, global::RebarHookType** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -377,7 +377,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHookTypeProxyTypeConverter.h", 79, "APIRebarHookTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHookType*)managedObj.getNativeObjectAsRebarHookType();
+        *nativeObj = managedObj.getNativeObjectAsRebarHookType();
     }
 
     /// <summary>
@@ -397,7 +397,7 @@ internal partial class Module1
             // next line would otherwise lose it.
             global::RebarConstrainedHandle* tmpObj = (global::RebarConstrainedHandle*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy((global::RebarConstrainedHandle*)tmpObj, true);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy(tmpObj, true);
         }
         return;
     }
@@ -416,7 +416,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarConstrainedHandleProxyTypeConverter.h", 70, "APIRebarConstrainedHandleProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarConstrainedHandle*)managedObj.getNativeObjectAsRebarConstrainedHandle();
+        *nativeObj = managedObj.getNativeObjectAsRebarConstrainedHandle();
     }
 
     /// <summary>
@@ -438,7 +438,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 75, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Pick*)managedObj.getNativeObjectAsConstPick();
+        *nativeObj = managedObj.getNativeObjectAsConstPick();
     }
 
     internal static unsafe void PickManagedToNative(global::Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, global::Pick** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -456,7 +456,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 94, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Pick*)managedObj.getNativeObjectAsPick();
+        *nativeObj = managedObj.getNativeObjectAsPick();
     }
 
     /// <summary>
@@ -474,7 +474,7 @@ internal partial class Module1
         {
             global::RebarConstraint* tmpObj = (global::RebarConstraint*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy((global::RebarConstraint*)tmpObj);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy(tmpObj);
         }
         return;
     }
@@ -493,7 +493,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarConstraintProxyTypeConverter.h", 83, "APIRebarConstraintProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarConstraint*)managedObj.getNativeObjectAsRebarConstraint();
+        *nativeObj = managedObj.getNativeObjectAsRebarConstraint();
     }
 
     /// <summary>
@@ -503,11 +503,11 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarConstraint(global::RebarConstraint* h, uint flags)
     {
         RebarConstraintDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 32);
+            @delete(h, 32);
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe global::RebarHandleSlot* ZeroHandle(global::RebarHandleSlot* h)
@@ -534,11 +534,11 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarConstraintsManager(global::RebarConstraintsManager* h, uint flags)
     {
         RebarConstraintsManagerDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 48);
+            @delete(h, 48);
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe global::HandleSlotAli* ZeroHandle(global::HandleSlotAli* h)
@@ -563,7 +563,7 @@ internal partial class Module1
             // null pointer.
             global::RebarConstraintsManager* tmpObj = (global::RebarConstraintsManager*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy((global::RebarConstraintsManager*)tmpObj, true);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy(tmpObj, true);
         }
         return;
     }
@@ -583,7 +583,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarProxyTypeConverter.h", 79, "APIRebarProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Rebar*)managedObj.getNativeObjectAsRebar();
+        *nativeObj = managedObj.getNativeObjectAsRebar();
     }
 
     internal static unsafe void RebarShapeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeProxy managedObj, global::RebarShape** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -601,7 +601,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarShapeProxyTypeConverter.h", 79, "APIRebarShapeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarShape*)managedObj.getNativeObjectAsRebarShape();
+        *nativeObj = managedObj.getNativeObjectAsRebarShape();
     }
 
     /// <summary>
@@ -612,18 +612,18 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarContainerItem(global::RebarContainerItem* h, uint flags)
     {
         RebarContainerItemDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(flags & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarContainerItemOperatorDelete((void*)h);
+                RebarContainerItemOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 376);
+                @delete(h, 376);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe void RebarContainerItemManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy managedObj, global::RebarContainerItem** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -641,12 +641,12 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarContainerItemProxyTypeConverter.h", 79, "APIRebarContainerItemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarContainerItem*)managedObj.getNativeObjectAsRebarContainerItem();
+        *nativeObj = managedObj.getNativeObjectAsRebarContainerItem();
     }
 
     internal static unsafe object RebarContainerItemProxy_RebarContainerItem_Creator(global::RebarContainerItem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy((global::RebarContainerItem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -656,33 +656,33 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarContainerParameterManager(global::RebarContainerParameterManager* h, uint flags)
     {
         RebarContainerParameterManagerDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(flags & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarContainerParameterManagerOperatorDelete((void*)h);
+                RebarContainerParameterManagerOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 88);
+                @delete(h, 88);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object RebarContainerParameterManagerProxy_RebarContainerParameterManager_Creator(global::RebarContainerParameterManager* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerParameterManagerProxy((global::RebarContainerParameterManager*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerParameterManagerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarContainerProxy_RebarContainer_Creator(global::RebarContainer* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerProxy((global::RebarContainer*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarContainerTypeProxy_RebarContainerType_Creator(global::RebarContainerType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerTypeProxy((global::RebarContainerType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void ReinforcementDataManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, global::ReinforcementData** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -700,12 +700,12 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIReinforcementDataProxyTypeConverter.h", 79, "APIReinforcementDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::ReinforcementData*)managedObj.getNativeObjectAsReinforcementData();
+        *nativeObj = managedObj.getNativeObjectAsReinforcementData();
     }
 
     internal static unsafe object RebarCouplerProxy_RebarCoupler_Creator(global::RebarCoupler* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarCouplerProxy((global::RebarCoupler*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarCouplerProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -714,11 +714,11 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarFreeFormAccessor(global::RebarFreeFormAccessor* h, uint flags)
     {
         RebarFreeFormAccessorDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 24);
+            @delete(h, 24);
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe global::FreeFormHandleSlot* ZeroHandle(global::FreeFormHandleSlot* h)
@@ -735,14 +735,14 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarFreeFormAccessorProxy((global::RebarFreeFormAccessor*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarFreeFormAccessorProxy(nativeObj, false);
         }
         return;
     }
 
     internal static unsafe object RebarHookTypeProxy_RebarHookType_Creator(global::RebarHookType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy((global::RebarHookType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -752,28 +752,28 @@ internal partial class Module1
     internal static unsafe void* DeleteRebarHostData(global::RebarHostData* h, uint flags)
     {
         RebarHostDataDestructor(h);
-        if (((uint)(flags & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(flags & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarHostDataOperatorDelete((void*)h);
+                RebarHostDataOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 64);
+                @delete(h, 64);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object RebarHostDataProxy_RebarHostData_Creator(global::RebarHostData* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHostDataProxy((global::RebarHostData*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHostDataProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarInSystemProxy_RebarInSystem_Creator(global::RebarInSystem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarInSystemProxy((global::RebarInSystem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarInSystemProxy(pNativeObj, owned);
     }
 
     internal static unsafe global::InSystemHandleSlot* ZeroHandle(global::InSystemHandleSlot* h)
@@ -790,28 +790,28 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeDrivenAccessorProxy((global::RebarShapeDrivenAccessor*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeDrivenAccessorProxy(nativeObj, false);
         }
         return;
     }
 
     internal static unsafe object RebarProxy_Rebar_Creator(global::Rebar* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarProxy((global::Rebar*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarReinforcementDataProxy_RebarReinforcementData_Creator(global::RebarReinforcementData* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarReinforcementDataProxy((global::RebarReinforcementData*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarReinforcementDataProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarRoundingManagerProxy_RebarRoundingManager_Creator(global::RebarRoundingManager* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarRoundingManagerProxy((global::RebarRoundingManager*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarRoundingManagerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarShapeConstraint180DegreeBendArcLengthProxy_RebarShapeConstraint180DegreeBendArcLength_Creator(global::RebarShapeConstraint180DegreeBendArcLength* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraint180DegreeBendArcLengthProxy((global::RebarShapeConstraint180DegreeBendArcLength*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraint180DegreeBendArcLengthProxy(pNativeObj, owned);
     }
 }
