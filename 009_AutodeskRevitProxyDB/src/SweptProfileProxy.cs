@@ -52,11 +52,11 @@ namespace Autodesk.Revit.Proxy.DB
           if (global::Module1.IsDeleteEnabled())
           {
             pOwnedObject = this.m_pOwnedObject;
-            global::SweptProfile* num = pOwnedObject;
-            if (num != null)
+            global::SweptProfile* pSweptProfile = pOwnedObject;
+            if (pSweptProfile != null)
             {
-              global::Module1.SweptProfileDestructor(num);
-              global::Module1.delete((void*)num, 32ul);
+              global::Module1.SweptProfileDestructor(pSweptProfile);
+              global::Module1.delete((void*)pSweptProfile, 32ul);
             }
           }
         }

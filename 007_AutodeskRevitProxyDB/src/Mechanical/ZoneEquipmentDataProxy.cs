@@ -74,16 +74,16 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool num;
+				bool result;
 				if (m_pOwnedObject != null)
 				{
-					num = true;
+					result = true;
 				}
 				else
 				{
-					num = m_wpRefObject.isValid();
+					result = m_wpRefObject.isValid();
 				}
-				return num;
+				return result;
 			}
 		}
 
