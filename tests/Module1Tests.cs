@@ -45,7 +45,7 @@ namespace RenreVo.Tests
             Assert.True(owning.getNativeObjectAsFabricWireItem() == p);
 
             RebarConstrainedHandle* handle = Module1.New<RebarConstrainedHandle>();
-            SizedBlock117 slot = new SizedBlock117 { Pointer = handle };
+            RebarConstrainedHandleSlot slot = new RebarConstrainedHandleSlot { Pointer = handle };
             RebarConstrainedHandleProxy taken = null;
             Module1.RebarConstrainedHandleNativeToManaged(&slot, ref taken);
             Assert.True(slot.Pointer == null);
@@ -95,7 +95,7 @@ namespace RenreVo.Tests
         public void ZeroHandleZeroesTheSlotAndReturnsIt()
         {
             RebarHandleSlot slot = new RebarHandleSlot { Pointer = (void*)new IntPtr(8) };
-            Assert.True(Module1.ZeroHandleAlc(&slot) == &slot);
+            Assert.True(Module1.ZeroHandle(&slot) == &slot);
             Assert.True(slot.Pointer == null);
         }
     }

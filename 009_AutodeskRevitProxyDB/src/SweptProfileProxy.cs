@@ -34,29 +34,29 @@ namespace Autodesk.Revit.Proxy.DB
         {
           global::SweptProfile* pSweptProfile = pOwnedObject;
           // This call must run before delete, while the object's memory is still allocated.
-          global::Module1.ihd(pSweptProfile);
+          global::Module1.SweptProfileDestructor(pSweptProfile);
           global::Module1.delete(pSweptProfile, 32ul);
         }
-        else if (global::Module1.ici() != null)
+        else if (global::Module1.GetActiveHospice() != null)
         {
           // On the finalizer path, a present hospice receives the object instead of it being
           // deleted here.
-          global::DiscardedObjectsHospice* pHospice = global::Module1.ibp(global::Module1.ici());
+          global::DiscardedObjectsHospice* pHospice = global::Module1.GetEnclosingHospice(global::Module1.GetActiveHospice());
           pOwnedObject = this.m_pOwnedObject;
-          global::Module1.hmb(pHospice, (void*)pOwnedObject);
+          global::Module1.Discard(pHospice, (void*)pOwnedObject);
         }
         else
         {
-          // Without a hospice, the object is deleted only when ibu returns true. Otherwise it is
+          // Without a hospice, the object is deleted only when IsDeleteEnabled returns true. Otherwise it is
           // not freed, though the field is still cleared.
-          if (global::Module1.ibu())
+          if (global::Module1.IsDeleteEnabled())
           {
             pOwnedObject = this.m_pOwnedObject;
-            global::SweptProfile* num = pOwnedObject;
-            if (num != null)
+            global::SweptProfile* pSweptProfile = pOwnedObject;
+            if (pSweptProfile != null)
             {
-              global::Module1.ihd(num);
-              global::Module1.delete((void*)num, 32ul);
+              global::Module1.SweptProfileDestructor(pSweptProfile);
+              global::Module1.delete((void*)pSweptProfile, 32ul);
             }
           }
         }
@@ -87,11 +87,11 @@ namespace Autodesk.Revit.Proxy.DB
     //
 
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       // There is no weak pointer, since the object is always owned, so both branches only forward
       // the flag.
-      if (A_0)
+      if (disposing)
       {
         ReleaseUnmanagedResources(true);
       }

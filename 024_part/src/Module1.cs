@@ -28,7 +28,7 @@ internal partial class Module1
             // from in the exception's report.
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIFabricWireItemProxyTypeConverter.h", 79, "APIFabricWireItemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::FabricWireItem*)managedObj.getNativeObjectAsFabricWireItem();
+        *nativeObj = managedObj.getNativeObjectAsFabricWireItem();
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ internal partial class Module1
     /// the call can be chained with construction. The other ZeroHandle methods follow the same
     /// pattern for their own slot types.
     /// </summary>
-    internal static unsafe global::NativeHandle* ZeroHandleAku(global::NativeHandle* h)
+    internal static unsafe global::NativeHandle* ZeroHandle(global::NativeHandle* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -49,7 +49,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe object FabricSheetTypeProxy_FabricSheetType_Creator(global::FabricSheetType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetTypeProxy((global::FabricSheetType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -79,7 +79,7 @@ internal partial class Module1
     /// Intentionally empty. It serves where a cleanup callback is required but nothing needs
     /// releasing.
     /// </summary>
-    internal static unsafe void DoNothing(void* A_0)
+    internal static unsafe void DoNothing(void* p)
     {
     }
 
@@ -90,33 +90,33 @@ internal partial class Module1
     /// routine runs. When bit 4 is set, the sized delete runs with the fixed size, for example 64
     /// bytes here. For flags 5 (1|4) the sized path runs, and for flags 1 the type routine runs.
     /// </summary>
-    internal static unsafe void* DeleteFabricWireItem(global::FabricWireItem* h, uint A_0)
+    internal static unsafe void* DeleteFabricWireItem(global::FabricWireItem* h, uint flags)
     {
         FabricWireItemDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                FabricWireItemOperatorDelete((void*)h);
+                FabricWireItemOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 64);
+                @delete(h, 64);
             }
         }
         // Returns the same address it was given, even after freeing it. Callers must not
         // dereference the result once bit 1 was set.
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object FabricWireItemProxy_FabricWireItem_Creator(global::FabricWireItem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy((global::FabricWireItem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy(pNativeObj, owned);
     }
 
     internal static unsafe object FabricWireTypeProxy_FabricWireType_Creator(global::FabricWireType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireTypeProxy((global::FabricWireType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.FabricWireTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarCurvesDataProxy((global::RebarCurvesData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarCurvesDataProxy(nativeObj, false);
         }
         return;
     }
@@ -155,7 +155,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarCurvesDataProxyTypeConverter.h", 75, "APIRebarCurvesDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarCurvesData*)managedObj.getNativeObjectAsRebarCurvesData();
+        *nativeObj = managedObj.getNativeObjectAsRebarCurvesData();
     }
 
     internal static unsafe void RebarHandleNameDataNativeToManaged(global::RebarHandleNameData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy managedObj)
@@ -166,7 +166,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy((global::RebarHandleNameData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandleNameDataProxy(nativeObj, false);
         }
         return;
     }
@@ -185,7 +185,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandleNameDataProxyTypeConverter.h", 75, "APIRebarHandleNameDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandleNameData*)managedObj.getNativeObjectAsRebarHandleNameData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandleNameData();
     }
 
     internal static unsafe void RebarHandlePositionDataNativeToManaged(global::RebarHandlePositionData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy managedObj)
@@ -196,7 +196,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy((global::RebarHandlePositionData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlePositionDataProxy(nativeObj, false);
         }
         return;
     }
@@ -215,7 +215,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandlePositionDataProxyTypeConverter.h", 75, "APIRebarHandlePositionDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandlePositionData*)managedObj.getNativeObjectAsRebarHandlePositionData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandlePositionData();
     }
 
     internal static unsafe void RebarHandlesDataNativeToManaged(global::RebarHandlesData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy managedObj)
@@ -226,7 +226,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy((global::RebarHandlesData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy(nativeObj, false);
         }
         return;
     }
@@ -245,7 +245,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHandlesDataProxyTypeConverter.h", 75, "APIRebarHandlesDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHandlesData*)managedObj.getNativeObjectAsRebarHandlesData();
+        *nativeObj = managedObj.getNativeObjectAsRebarHandlesData();
     }
 
     internal static unsafe void RebarTrimExtendDataNativeToManaged(global::RebarTrimExtendData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy managedObj)
@@ -256,7 +256,7 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy((global::RebarTrimExtendData*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarTrimExtendDataProxy(nativeObj, false);
         }
         return;
     }
@@ -275,7 +275,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarTrimExtendDataProxyTypeConverter.h", 75, "APIRebarTrimExtendDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarTrimExtendData*)managedObj.getNativeObjectAsRebarTrimExtendData();
+        *nativeObj = managedObj.getNativeObjectAsRebarTrimExtendData();
     }
 
     /// <summary>
@@ -304,7 +304,7 @@ internal partial class Module1
 
     internal static unsafe object PathReinSpanSymbolProxy_PathReinSpanSymbol_Creator(global::PathReinSpanSymbol* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy((global::PathReinSpanSymbol*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy(pNativeObj, owned);
     }
 
     /// <summary>
@@ -326,17 +326,17 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIPathReinforcementProxyTypeConverter.h", 79, "APIPathReinforcementProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::PathReinforcement*)managedObj.getNativeObjectAsPathReinforcement();
+        *nativeObj = managedObj.getNativeObjectAsPathReinforcement();
     }
 
     internal static unsafe object PathReinforcementProxy_PathReinforcement_Creator(global::PathReinforcement* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy((global::PathReinforcement*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy(pNativeObj, owned);
     }
 
     internal static unsafe object PathReinforcementTypeProxy_PathReinforcementType_Creator(global::PathReinforcementType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy((global::PathReinforcementType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void RebarBarTypeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy managedObj, global::RebarBarType** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -354,12 +354,12 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarBarTypeProxyTypeConverter.h", 79, "APIRebarBarTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarBarType*)managedObj.getNativeObjectAsRebarBarType();
+        *nativeObj = managedObj.getNativeObjectAsRebarBarType();
     }
 
     internal static unsafe object RebarBarTypeProxy_RebarBarType_Creator(global::RebarBarType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy((global::RebarBarType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void RebarHookTypeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy managedObj, global::RebarHookType** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -377,7 +377,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarHookTypeProxyTypeConverter.h", 79, "APIRebarHookTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarHookType*)managedObj.getNativeObjectAsRebarHookType();
+        *nativeObj = managedObj.getNativeObjectAsRebarHookType();
     }
 
     /// <summary>
@@ -385,7 +385,7 @@ internal partial class Module1
     /// built with owned set to true. This way the native holder cannot release the same object a
     /// second time. A slot that already holds zero yields a null wrapper, and nothing is taken.
     /// </summary>
-    internal static unsafe void RebarConstrainedHandleNativeToManaged(global::SizedBlock117* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy managedObj)
+    internal static unsafe void RebarConstrainedHandleNativeToManaged(global::RebarConstrainedHandleSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {
@@ -397,7 +397,7 @@ internal partial class Module1
             // next line would otherwise lose it.
             global::RebarConstrainedHandle* tmpObj = (global::RebarConstrainedHandle*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy((global::RebarConstrainedHandle*)tmpObj, true);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy(tmpObj, true);
         }
         return;
     }
@@ -416,7 +416,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarConstrainedHandleProxyTypeConverter.h", 70, "APIRebarConstrainedHandleProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarConstrainedHandle*)managedObj.getNativeObjectAsRebarConstrainedHandle();
+        *nativeObj = managedObj.getNativeObjectAsRebarConstrainedHandle();
     }
 
     /// <summary>
@@ -438,7 +438,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 75, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Pick*)managedObj.getNativeObjectAsConstPick();
+        *nativeObj = managedObj.getNativeObjectAsConstPick();
     }
 
     internal static unsafe void PickManagedToNative(global::Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, global::Pick** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -456,7 +456,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 94, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Pick*)managedObj.getNativeObjectAsPick();
+        *nativeObj = managedObj.getNativeObjectAsPick();
     }
 
     /// <summary>
@@ -464,7 +464,7 @@ internal partial class Module1
     /// emptied after its pointer is read. The difference is that this wrapper constructor takes no
     /// owned flag, so the ownership rule for the wrapped object rests with that constructor.
     /// </summary>
-    internal static unsafe void RebarConstraintNativeToManaged(global::SizedBlock118* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy managedObj)
+    internal static unsafe void RebarConstraintNativeToManaged(global::RebarConstraintSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {
@@ -474,7 +474,7 @@ internal partial class Module1
         {
             global::RebarConstraint* tmpObj = (global::RebarConstraint*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy((global::RebarConstraint*)tmpObj);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintProxy(tmpObj);
         }
         return;
     }
@@ -493,36 +493,36 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarConstraintProxyTypeConverter.h", 83, "APIRebarConstraintProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarConstraint*)managedObj.getNativeObjectAsRebarConstraint();
+        *nativeObj = managedObj.getNativeObjectAsRebarConstraint();
     }
 
     /// <summary>
     /// Always destroys the object. When bit 1 is set, it frees the memory with a sized delete of 32
     /// bytes. Bit 4 is not checked here, so this type has only one way to free.
     /// </summary>
-    internal static unsafe void* DeleteRebarConstraint(global::RebarConstraint* h, uint A_0)
+    internal static unsafe void* DeleteRebarConstraint(global::RebarConstraint* h, uint flags)
     {
         RebarConstraintDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 32);
+            @delete(h, 32);
         }
-        return (void*)h;
+        return h;
     }
 
-    internal static unsafe global::RebarHandleSlot* ZeroHandleAlc(global::RebarHandleSlot* h)
+    internal static unsafe global::RebarHandleSlot* ZeroHandle(global::RebarHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
     }
 
-    internal static unsafe global::HandleSlotAle* ZeroHandleAle(global::HandleSlotAle* h)
+    internal static unsafe global::HandleSlotAle* ZeroHandle(global::HandleSlotAle* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
     }
 
-    internal static unsafe global::SizedBlock108* ZeroHandleAjq(global::SizedBlock108* h)
+    internal static unsafe global::SizedBlock108* ZeroHandle(global::SizedBlock108* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -531,17 +531,17 @@ internal partial class Module1
     /// <summary>
     /// Always destroys the object, and frees 48 bytes only when bit 1 of the flags is set.
     /// </summary>
-    internal static unsafe void* DeleteRebarConstraintsManager(global::RebarConstraintsManager* h, uint A_0)
+    internal static unsafe void* DeleteRebarConstraintsManager(global::RebarConstraintsManager* h, uint flags)
     {
         RebarConstraintsManagerDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 48);
+            @delete(h, 48);
         }
-        return (void*)h;
+        return h;
     }
 
-    internal static unsafe global::HandleSlotAli* ZeroHandleAli(global::HandleSlotAli* h)
+    internal static unsafe global::HandleSlotAli* ZeroHandle(global::HandleSlotAli* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -551,7 +551,7 @@ internal partial class Module1
     /// This moves ownership out of the slot into a wrapper with owned set to true. The slot is
     /// zeroed so that only the wrapper keeps the native object.
     /// </summary>
-    internal static unsafe void RebarConstraintsManagerNativeToManaged(global::SizedBlock119* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy managedObj)
+    internal static unsafe void RebarConstraintsManagerNativeToManaged(global::RebarConstraintsManagerSlot* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy managedObj)
     {
         if (*(global::System.IntPtr*)nativeObj == global::System.IntPtr.Zero)
         {
@@ -563,7 +563,7 @@ internal partial class Module1
             // null pointer.
             global::RebarConstraintsManager* tmpObj = (global::RebarConstraintsManager*)*(global::System.IntPtr*)nativeObj;
             *(global::System.IntPtr*)nativeObj = global::System.IntPtr.Zero;
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy((global::RebarConstraintsManager*)tmpObj, true);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy(tmpObj, true);
         }
         return;
     }
@@ -583,7 +583,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarProxyTypeConverter.h", 79, "APIRebarProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::Rebar*)managedObj.getNativeObjectAsRebar();
+        *nativeObj = managedObj.getNativeObjectAsRebar();
     }
 
     internal static unsafe void RebarShapeManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeProxy managedObj, global::RebarShape** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -601,7 +601,7 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarShapeProxyTypeConverter.h", 79, "APIRebarShapeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarShape*)managedObj.getNativeObjectAsRebarShape();
+        *nativeObj = managedObj.getNativeObjectAsRebarShape();
     }
 
     /// <summary>
@@ -609,21 +609,21 @@ internal partial class Module1
     /// sized delete of 376 bytes over the type's own delete routine. The size must match the native
     /// object's size, or the free is sized wrongly.
     /// </summary>
-    internal static unsafe void* DeleteRebarContainerItem(global::RebarContainerItem* h, uint A_0)
+    internal static unsafe void* DeleteRebarContainerItem(global::RebarContainerItem* h, uint flags)
     {
         RebarContainerItemDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarContainerItemOperatorDelete((void*)h);
+                RebarContainerItemOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 376);
+                @delete(h, 376);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe void RebarContainerItemManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy managedObj, global::RebarContainerItem** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -641,48 +641,48 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIRebarContainerItemProxyTypeConverter.h", 79, "APIRebarContainerItemProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::RebarContainerItem*)managedObj.getNativeObjectAsRebarContainerItem();
+        *nativeObj = managedObj.getNativeObjectAsRebarContainerItem();
     }
 
     internal static unsafe object RebarContainerItemProxy_RebarContainerItem_Creator(global::RebarContainerItem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy((global::RebarContainerItem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy(pNativeObj, owned);
     }
 
     /// <summary>
     /// Bit 1 frees the memory. Bit 4 then selects a sized delete of 88 bytes instead of the type's
     /// delete routine.
     /// </summary>
-    internal static unsafe void* DeleteRebarContainerParameterManager(global::RebarContainerParameterManager* h, uint A_0)
+    internal static unsafe void* DeleteRebarContainerParameterManager(global::RebarContainerParameterManager* h, uint flags)
     {
         RebarContainerParameterManagerDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarContainerParameterManagerOperatorDelete((void*)h);
+                RebarContainerParameterManagerOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 88);
+                @delete(h, 88);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object RebarContainerParameterManagerProxy_RebarContainerParameterManager_Creator(global::RebarContainerParameterManager* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerParameterManagerProxy((global::RebarContainerParameterManager*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerParameterManagerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarContainerProxy_RebarContainer_Creator(global::RebarContainer* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerProxy((global::RebarContainer*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarContainerTypeProxy_RebarContainerType_Creator(global::RebarContainerType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerTypeProxy((global::RebarContainerType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarContainerTypeProxy(pNativeObj, owned);
     }
 
     internal static unsafe void ReinforcementDataManagedToNative(global::Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, global::ReinforcementData** nativeObj, global::Autodesk.Revit.Proxy.ManagedProxyToNativeParameter convParam)
@@ -700,28 +700,28 @@ internal partial class Module1
             }
             throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("E:\\Ship\\2023_px64\\Source\\Rebar\\RebarDBAPI\\inc\\APIReinforcementDataProxyTypeConverter.h", 79, "APIReinforcementDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
         }
-        *nativeObj = (global::ReinforcementData*)managedObj.getNativeObjectAsReinforcementData();
+        *nativeObj = managedObj.getNativeObjectAsReinforcementData();
     }
 
     internal static unsafe object RebarCouplerProxy_RebarCoupler_Creator(global::RebarCoupler* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarCouplerProxy((global::RebarCoupler*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarCouplerProxy(pNativeObj, owned);
     }
 
     /// <summary>
     /// Always destroys the object, and frees 24 bytes only when bit 1 of the flags is set.
     /// </summary>
-    internal static unsafe void* DeleteRebarFreeFormAccessor(global::RebarFreeFormAccessor* h, uint A_0)
+    internal static unsafe void* DeleteRebarFreeFormAccessor(global::RebarFreeFormAccessor* h, uint flags)
     {
         RebarFreeFormAccessorDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            @delete((void*)h, 24);
+            @delete(h, 24);
         }
-        return (void*)h;
+        return h;
     }
 
-    internal static unsafe global::FreeFormHandleSlot* ZeroHandleAlw(global::FreeFormHandleSlot* h)
+    internal static unsafe global::FreeFormHandleSlot* ZeroHandle(global::FreeFormHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -735,48 +735,48 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarFreeFormAccessorProxy((global::RebarFreeFormAccessor*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarFreeFormAccessorProxy(nativeObj, false);
         }
         return;
     }
 
     internal static unsafe object RebarHookTypeProxy_RebarHookType_Creator(global::RebarHookType* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy((global::RebarHookType*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy(pNativeObj, owned);
     }
 
     /// <summary>
     /// Bit 1 frees the memory. Bit 4 selects a sized delete of 64 bytes instead of the type's own
     /// delete routine.
     /// </summary>
-    internal static unsafe void* DeleteRebarHostData(global::RebarHostData* h, uint A_0)
+    internal static unsafe void* DeleteRebarHostData(global::RebarHostData* h, uint flags)
     {
         RebarHostDataDestructor(h);
-        if (((uint)(A_0 & (uint)1)) != 0)
+        if ((flags & 1) != 0)
         {
-            if (((uint)(A_0 & (uint)4)) == 0)
+            if ((flags & 4) == 0)
             {
-                RebarHostDataOperatorDelete((void*)h);
+                RebarHostDataOperatorDelete(h);
             }
             else
             {
-                @delete((void*)h, 64);
+                @delete(h, 64);
             }
         }
-        return (void*)h;
+        return h;
     }
 
     internal static unsafe object RebarHostDataProxy_RebarHostData_Creator(global::RebarHostData* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHostDataProxy((global::RebarHostData*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarHostDataProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarInSystemProxy_RebarInSystem_Creator(global::RebarInSystem* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarInSystemProxy((global::RebarInSystem*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarInSystemProxy(pNativeObj, owned);
     }
 
-    internal static unsafe global::InSystemHandleSlot* ZeroHandleAme(global::InSystemHandleSlot* h)
+    internal static unsafe global::InSystemHandleSlot* ZeroHandle(global::InSystemHandleSlot* h)
     {
         *(global::System.IntPtr*) h = global::System.IntPtr.Zero;
         return h;
@@ -790,28 +790,28 @@ internal partial class Module1
         }
         else
         {
-            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeDrivenAccessorProxy((global::RebarShapeDrivenAccessor*)nativeObj, false);
+            managedObj = new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeDrivenAccessorProxy(nativeObj, false);
         }
         return;
     }
 
     internal static unsafe object RebarProxy_Rebar_Creator(global::Rebar* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarProxy((global::Rebar*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarReinforcementDataProxy_RebarReinforcementData_Creator(global::RebarReinforcementData* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarReinforcementDataProxy((global::RebarReinforcementData*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarReinforcementDataProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarRoundingManagerProxy_RebarRoundingManager_Creator(global::RebarRoundingManager* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarRoundingManagerProxy((global::RebarRoundingManager*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarRoundingManagerProxy(pNativeObj, owned);
     }
 
     internal static unsafe object RebarShapeConstraint180DegreeBendArcLengthProxy_RebarShapeConstraint180DegreeBendArcLength_Creator(global::RebarShapeConstraint180DegreeBendArcLength* pNativeObj, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraint180DegreeBendArcLengthProxy((global::RebarShapeConstraint180DegreeBendArcLength*)pNativeObj, owned);
+        return new global::Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraint180DegreeBendArcLengthProxy(pNativeObj, owned);
     }
 }

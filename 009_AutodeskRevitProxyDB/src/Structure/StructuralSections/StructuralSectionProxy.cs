@@ -14,7 +14,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
     /// <summary>
     /// The weak pointer referring to the native Revit object.
     /// </summary>
-    protected readonly bqi m_wpRefObject;
+    protected readonly WeakStructuralSectionHandle m_wpRefObject;
 
     /// <summary>
     /// The native Revit object owned by this proxy, or null if it is only referenced.
@@ -64,9 +64,9 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
     //
 
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
       {
         try
         {
